@@ -1,0 +1,20 @@
+using Pririza;
+using Pririza.Data;
+using Pririza.DataModel;
+using Pririza.KGraph;
+using Pririza.Properties;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Reflection;
+
+namespace Pririza.KGraph
+{
+    /// <summary>
+    /// OK is value 0, so an unset status reads as OK.
+    /// </summary>
+    public enum ReferenceStatus
+    {
+        OK,
+        Missing
+    };
+}
