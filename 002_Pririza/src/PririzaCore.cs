@@ -1,9 +1,8 @@
-using Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using Pririza.DockedWindows;
 using Pririza.Editors;
 using Pririza.KGraph;
 using Pririza.Project;
-using Lextm.SharpSnmpLib;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

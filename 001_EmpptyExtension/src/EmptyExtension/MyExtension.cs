@@ -133,11 +133,11 @@ namespace EmptyExtension
     [IsNode("Go Home")]
     public class MyNode : Node
     {
-        Port p1 = new Port(PortType.Input, typeof(RUN), AcceptsLinks.Multi, "Go", false);
+        Port p1 = new Port(PortType.IN, typeof(RUN), AcceptsLinks.MULTIPLE, "Go", false);
 
         public MyNode()
         {
-            NodeType = NodeType.MemberFunction;
+            NodeType = NodeType.Method;
             Name = "Go Home!";
             // The node gets a single execution input, "Go", which accepts links from several
             // sources.

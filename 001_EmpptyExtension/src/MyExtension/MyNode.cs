@@ -9,11 +9,11 @@ namespace MyExtension
     [IsNode("Go Home")]
     public class MyNode : Node
     {
-        Port p1 = new Port(PortType.Input, typeof(RUN), AcceptsLinks.Multi, "Go", false);
+        Port p1 = new Port(PortType.IN, typeof(RUN), AcceptsLinks.MULTIPLE, "Go", false);
 
         public MyNode()
         {
-            NodeType = NodeType.MemberFunction;
+            NodeType = NodeType.Method;
             Name = "Go Home!";
             AddPort(p1, true);
 

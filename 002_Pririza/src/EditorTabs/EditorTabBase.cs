@@ -4,6 +4,13 @@ using WeifenLuo.WinFormsUI.Docking;
 
 namespace Pririza.EditorTabs
 {
+    public enum ContentType
+    {
+        CODE,
+        DESIGNER,
+        GRAPH
+    }
+
     /// <summary>
     /// A document tab with no close button. Save, LoadContent and New do nothing here until
     /// overridden.
@@ -21,6 +28,19 @@ namespace Pririza.EditorTabs
             set;
         }
         public string File
+        {
+            get;
+            set;
+        }
+        public ContentType ContentType
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Name of the form that the tab belongs to.
+        /// </summary>
+        public string ContentName
         {
             get;
             set;

@@ -41,4 +41,31 @@ namespace Pririza.KGraph
 		IN,
 		OUT
 	}
+
+	/// <summary>
+	/// How many links a port keeps: ONE replaces the old link when a new one is made.
+	/// </summary>
+	public enum AcceptsLinks
+	{
+		ONE,
+		MULTIPLE
+	}
+
+	/// <summary>
+	/// Helper classes that a node's generated code calls and the build adds to the program.
+	/// </summary>
+	public enum DependencyLibraries
+	{
+		IOOPERATIONS
+	}
+
+	/// <summary>
+	/// Normal is the editing mode (also named DESIGN); while Loading, changes raise no Changed.
+	/// </summary>
+	public enum GraphMode
+	{
+		Normal,
+		Loading,
+		DESIGN = Normal
+	}
 }

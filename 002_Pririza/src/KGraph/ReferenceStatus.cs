@@ -1,8 +1,6 @@
 using Pririza;
 using Pririza.Data;
-using Pririza.DataModel;
 using Pririza.KGraph;
-using Pririza.Properties;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Reflection;

@@ -1,4 +1,3 @@
-using Pririza.Project.Manager;
 
 namespace Pririza.Project
 {

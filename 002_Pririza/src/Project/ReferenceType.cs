@@ -1,8 +1,6 @@
 using Pririza.KGraph;
 using Pririza;
 using Pririza.Data;
-using Pririza.Project.Manager;
-using Pririza.Utils;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using System.Xml.Serialization;

@@ -6,6 +6,7 @@ using System.Linq;
 namespace Pririza.KGraph.Nodes.String
 {
     [Description("Split To List")]
+    [IsNode("Split To List")]
     public class StringSplitToArray :Node
     {
         #region Nodeds

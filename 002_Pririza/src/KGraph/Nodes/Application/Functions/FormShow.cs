@@ -1,5 +1,6 @@
 namespace Pririza.KGraph.Nodes.Application.Functions
 {
+    [IsNode("Show Form")]
     public class FormShow : Node
     {
         #region Nodes

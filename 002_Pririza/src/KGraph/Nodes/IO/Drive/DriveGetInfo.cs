@@ -1,5 +1,6 @@
 namespace Pririza.KGraph.Nodes.IO.Drive
 {
+    [IsNode("Drive Info")]
     public class DriveGetInfo : Node
     {
 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace Pririza.KGraph.Nodes.UI.CheckBox
 {
+    [IsNode("IsChecked")]
     public class CheckBoxIsChecked : Node
     {
         #region Nodes

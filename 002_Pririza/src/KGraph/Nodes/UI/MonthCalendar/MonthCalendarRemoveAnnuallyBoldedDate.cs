@@ -28,7 +28,7 @@ namespace Pririza.KGraph.Nodes.UI.MonthCalendar
             this.Information = "Removes the specified date from the list of annually bold dates.";
         }
 
-        public override String Code()
+        public override string Code()
         {
             // Yields one complete statement: for values c and d it reads
             // c.RemoveAnnuallyBoldedDate(d);

@@ -28,7 +28,7 @@ namespace Pririza.KGraph.Nodes.UI.MonthCalendar
             this.Information = "Removes the specified date from the list of nonrecurring bold dates.";
         }
 
-        public override String Code()
+        public override string Code()
         {
             // The emitted text ends with its own semicolon, e.g. c.RemoveBoldedDate(d); for values
             // c and d.

@@ -28,7 +28,7 @@ namespace Pririza.KGraph.Nodes.UI.MonthCalendar
             this.Information = "Removes the specified date from the list of monthly bolded dates.";
         }
 
-        public override String Code()
+        public override string Code()
         {
             // For calendar value c and date value d this produces c.RemoveMonthlyBoldedDate(d); as
             // one statement.

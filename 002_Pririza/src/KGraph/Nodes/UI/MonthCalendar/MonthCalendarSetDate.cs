@@ -26,7 +26,7 @@ namespace Pririza.KGraph.Nodes.UI.MonthCalendar
             this.Information = "Sets a date as the currently selected date.";
         }
 
-        public override String Code()
+        public override string Code()
         {
             // Produces a single statement ending in a semicolon: values c and d give c.SetDate(d);
             return GetValue(objectRef, false) + ".SetDate(" + GetValue(value, false) + ");";

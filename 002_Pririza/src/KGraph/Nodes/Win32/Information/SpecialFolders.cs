@@ -22,7 +22,7 @@ namespace Pririza.KGraph.Nodes.Win32.Information
             }
         }
 
-        Port a = new Port(PortType.OUT, typeof(String), AcceptsLinks.MULTIPLE, "FolderPath");
+        Port a = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "FolderPath");
         public SpecialFolders()
         {
             Name = "SpecialFolder Path";
