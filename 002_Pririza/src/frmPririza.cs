@@ -175,7 +175,7 @@ namespace Pririza
             output.Show(dockPanel, DockState.DockBottom);
             errors.Show(output.Pane, null);
             output.Activate();
-            LoadExtensions();
+            LoadExtensions(PririzaCore.Info.ExtensionsDirectory);
             ShowRecent();
             EnableDisableControls(false);
             PririzaCore.StatusMessage(KGlobalizer.READY);
@@ -210,14 +210,14 @@ namespace Pririza
         /// Loads each assembly of the Extensions folder and makes its IExtension classes: their
         /// menus go into the Extensions menu and, with IncludeNodes, their nodes into the palette.
         /// </summary>
-        private void LoadExtensions()
+        internal void LoadExtensions(string directory)
         {
-            if (!Directory.Exists(PririzaCore.Info.ExtensionsDirectory))
+            if (!Directory.Exists(directory))
             {
                 return;
             }
             PririzaCore.StatusMessage(KGlobalizer.LOADING_EXTENSIONS);
-            foreach (string file in Directory.GetFiles(PririzaCore.Info.ExtensionsDirectory, "*.dll"))
+            foreach (string file in Directory.GetFiles(directory, "*.dll"))
             {
                 try
                 {

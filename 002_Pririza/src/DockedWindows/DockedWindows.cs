@@ -33,13 +33,9 @@ namespace Pririza.DockedWindows
         internal static List<GraphMenuItem> NodeMenu(IEnumerable<Assembly> assemblies)
         {
             List<GraphMenuItem> menu = new List<GraphMenuItem>();
-            foreach (Type type in assemblies.SelectMany(LoadableTypes).Where(t => typeof(Node).IsAssignableFrom(t)))
+            foreach (Type type in assemblies.SelectMany(LoadableTypes).Where(t => t.IsDefined(typeof(IsNodeAttribute), false)))
             {
                 IsNodeAttribute node = type.GetCustomAttribute<IsNodeAttribute>();
-                if (node == null)
-                {
-                    continue;
-                }
                 List<GraphMenuItem> level = menu;
                 foreach (string part in type.Namespace.Replace("Pririza.KGraph.Nodes.", string.Empty).Split('.'))
                 {
