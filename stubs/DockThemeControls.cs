@@ -1,8 +1,10 @@
 // Stand-in for the docking library's theme, which no registry serves:
 // the plain controls that VS2012LightThemeForTabs hands to the DockPanel.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace WeifenLuo.WinFormsUI.Docking
@@ -62,21 +64,9 @@ namespace WeifenLuo.WinFormsUI.Docking
         // The library's own class leaves its splitter and pane unplaced: place them here.
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            switch (DockState)
-            {
-                case DockState.DockLeftAutoHide:
-                    m_splitter.Dock = DockStyle.Right;
-                    break;
-                case DockState.DockRightAutoHide:
-                    m_splitter.Dock = DockStyle.Left;
-                    break;
-                case DockState.DockTopAutoHide:
-                    m_splitter.Dock = DockStyle.Bottom;
-                    break;
-                case DockState.DockBottomAutoHide:
-                    m_splitter.Dock = DockStyle.Top;
-                    break;
-            }
+            m_splitter.Dock = DockState == DockState.DockLeftAutoHide ? DockStyle.Right
+                : DockState == DockState.DockRightAutoHide ? DockStyle.Left
+                : DockState == DockState.DockTopAutoHide ? DockStyle.Bottom : DockStyle.Top;
             Rectangle bounds = DisplayingRectangle;
             if (ActivePane != null && bounds.Width > 0 && bounds.Height > 0)
             {
@@ -93,38 +83,38 @@ namespace WeifenLuo.WinFormsUI.Docking
         public const ControlStyles Styles = ControlStyles.AllPaintingInWmPaint
             | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint;
 
-        public static int TextWidth(string text, Font font)
+        public static GraphicsPath Path(Rectangle bounds)
         {
-            return TextRenderer.MeasureText(text ?? string.Empty, font).Width + 2 * Pad;
+            var path = new GraphicsPath();
+            path.AddRectangle(bounds);
+            return path;
         }
 
-        public static void Tab(Graphics g, Rectangle bounds, string text, Font font, bool active, bool focused,
-            bool vertical)
+        public static int TextWidth(string text, Font font) =>
+            TextRenderer.MeasureText(text ?? string.Empty, font).Width + 2 * Pad;
+
+        public static void Tab(Graphics g, Rectangle bounds, string text, Font font, bool active, bool focused)
         {
-            Color back = active ? (focused ? SystemColors.Highlight : SystemColors.Window) : SystemColors.Control;
             Color fore = active && focused ? SystemColors.HighlightText : SystemColors.ControlText;
-            using (var brush = new SolidBrush(back))
+            using (var back = new SolidBrush(active
+                ? (focused ? SystemColors.Highlight : SystemColors.Window) : SystemColors.Control))
+            using (var brush = new SolidBrush(fore))
+            using (var format = new StringFormat { Alignment = StringAlignment.Center })
             {
-                g.FillRectangle(brush, bounds);
-            }
-            g.DrawRectangle(SystemPens.ControlDark, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
-            if (vertical)
-            {
+                g.FillRectangle(back, bounds);
+                g.DrawRectangle(SystemPens.ControlDark, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+                format.LineAlignment = StringAlignment.Center;
                 GraphicsState state = g.Save();
-                g.TranslateTransform(bounds.Right, bounds.Top);
-                g.RotateTransform(90);
-                using (var brush = new SolidBrush(fore))
-                using (var format = new StringFormat { Alignment = StringAlignment.Center })
+                g.TranslateTransform(bounds.X, bounds.Y);
+                if (bounds.Height > bounds.Width)
                 {
-                    format.LineAlignment = StringAlignment.Center;
-                    g.DrawString(text, font, brush, new RectangleF(0, 0, bounds.Height, bounds.Width), format);
+                    // Side strips of auto-hidden windows: text turned a quarter.
+                    g.TranslateTransform(bounds.Width, 0);
+                    g.RotateTransform(90);
+                    bounds.Size = new Size(bounds.Height, bounds.Width);
                 }
+                g.DrawString(text, font, brush, new RectangleF(0, 0, bounds.Width, bounds.Height), format);
                 g.Restore(state);
-            }
-            else
-            {
-                TextRenderer.DrawText(g, text, font, bounds, fore,
-                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             }
         }
     }
@@ -137,38 +127,19 @@ namespace WeifenLuo.WinFormsUI.Docking
             SetStyle(PlainDraw.Styles, true);
         }
 
-        protected override int MeasureHeight()
-        {
-            if (Appearance == DockPane.AppearanceStyle.ToolWindow && Tabs.Count <= 1)
-            {
-                return 0;
-            }
-            return Font.Height + 2 * PlainDraw.Pad;
-        }
+        protected override int MeasureHeight() =>
+            Appearance == DockPane.AppearanceStyle.ToolWindow && Tabs.Count <= 1
+                ? 0 : Font.Height + 2 * PlainDraw.Pad;
 
-        protected override void EnsureTabVisible(IDockContent content)
-        {
-            Invalidate();
-        }
+        protected override void EnsureTabVisible(IDockContent content) => Invalidate();
 
-        protected override int HitTest(Point point)
-        {
-            for (int i = 0; i < Tabs.Count; i++)
-            {
-                if (GetTabBounds(Tabs[i]).Contains(point))
-                {
-                    return i;
-                }
-            }
-            return -1;
-        }
+        protected override void OnRefreshChanges() => Invalidate();
 
-        public override GraphicsPath GetOutline(int index)
-        {
-            var path = new GraphicsPath();
-            path.AddRectangle(RectangleToScreen(GetTabBounds(Tabs[index])));
-            return path;
-        }
+        protected override int HitTest(Point point) => Enumerable.Range(0, Tabs.Count)
+            .Where(i => GetTabBounds(Tabs[i]).Contains(point)).DefaultIfEmpty(-1).First();
+
+        public override GraphicsPath GetOutline(int index) =>
+            PlainDraw.Path(RectangleToScreen(GetTabBounds(Tabs[index])));
 
         protected override Rectangle GetTabBounds(Tab tab)
         {
@@ -195,18 +166,15 @@ namespace WeifenLuo.WinFormsUI.Docking
             base.OnMouseDown(e);
         }
 
-        protected override void OnRefreshChanges()
-        {
-            Invalidate();
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             e.Graphics.Clear(SystemColors.Control);
+            bool focused = DockPane.IsActivated
+                || (Appearance == DockPane.AppearanceStyle.Document && DockPane.IsActiveDocumentPane);
             foreach (Tab tab in Tabs)
             {
                 PlainDraw.Tab(e.Graphics, GetTabBounds(tab), tab.Content.DockHandler.TabText, Font,
-                    tab.Content == DockPane.ActiveContent, DockPane.IsActivated, false);
+                    tab.Content == DockPane.ActiveContent, focused);
             }
         }
     }
@@ -219,15 +187,11 @@ namespace WeifenLuo.WinFormsUI.Docking
             SetStyle(PlainDraw.Styles, true);
         }
 
-        private Rectangle CloseBounds
-        {
-            get { return new Rectangle(Width - Height, 0, Height, Height); }
-        }
+        private Rectangle CloseBounds => new Rectangle(Width - Height, 0, Height, Height);
 
-        protected override int MeasureHeight()
-        {
-            return Font.Height + PlainDraw.Pad;
-        }
+        protected override int MeasureHeight() => Font.Height + PlainDraw.Pad;
+
+        protected override void OnRefreshChanges() => Invalidate();
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -237,11 +201,6 @@ namespace WeifenLuo.WinFormsUI.Docking
                 return;
             }
             base.OnMouseDown(e);
-        }
-
-        protected override void OnRefreshChanges()
-        {
-            Invalidate();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -265,35 +224,18 @@ namespace WeifenLuo.WinFormsUI.Docking
             DockState.DockTopAutoHide, DockState.DockBottomAutoHide
         };
 
-        private Control parent;
-
         public PlainAutoHideStrip(DockPanel panel)
             : base(panel)
         {
             SetStyle(PlainDraw.Styles, true);
+            // The panel gives this strip its full size and a Region, which Mono ignores: keep the strip
+            // below the dock windows, which leave the panel's edges free for it.
+            panel.ControlAdded += (sender, e) => Parent?.Controls.SetChildIndex(this, Parent.Controls.Count - 1);
         }
 
-        protected override void OnParentChanged(System.EventArgs e)
-        {
-            // Mono ignores the Region that the panel gives this full-size strip, so keep it
-            // below the dock windows, which leave its edges free.
-            if (parent != null)
-            {
-                parent.ControlAdded -= ParentControlAdded;
-            }
-            parent = Parent;
-            if (parent != null)
-            {
-                parent.ControlAdded += ParentControlAdded;
-                SendToBack();
-            }
-            base.OnParentChanged(e);
-        }
+        protected override int MeasureHeight() => Font.Height + PlainDraw.Pad;
 
-        private void ParentControlAdded(object sender, ControlEventArgs e)
-        {
-            SendToBack();
-        }
+        protected override void OnRefreshChanges() => Invalidate();
 
         private IEnumerable<KeyValuePair<Tab, Rectangle>> LayoutTabs()
         {
@@ -317,39 +259,11 @@ namespace WeifenLuo.WinFormsUI.Docking
             }
         }
 
-        protected override int MeasureHeight()
-        {
-            return Font.Height + PlainDraw.Pad;
-        }
+        protected override IDockContent HitTest(Point point) =>
+            LayoutTabs().FirstOrDefault(pair => pair.Value.Contains(point)).Key?.Content;
 
-        protected override IDockContent HitTest(Point point)
-        {
-            foreach (var pair in LayoutTabs())
-            {
-                if (pair.Value.Contains(point))
-                {
-                    return pair.Key.Content;
-                }
-            }
-            return null;
-        }
-
-        protected override Rectangle GetTabBounds(Tab tab)
-        {
-            foreach (var pair in LayoutTabs())
-            {
-                if (pair.Key == tab)
-                {
-                    return pair.Value;
-                }
-            }
-            return Rectangle.Empty;
-        }
-
-        protected override void OnRefreshChanges()
-        {
-            Invalidate();
-        }
+        protected override Rectangle GetTabBounds(Tab tab) =>
+            LayoutTabs().FirstOrDefault(pair => pair.Key == tab).Value;
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -357,55 +271,51 @@ namespace WeifenLuo.WinFormsUI.Docking
             foreach (var pair in LayoutTabs())
             {
                 IDockContent content = pair.Key.Content;
-                bool vertical = pair.Value.Height > pair.Value.Width;
                 PlainDraw.Tab(e.Graphics, pair.Value, content.DockHandler.TabText, Font,
-                    content == DockPanel.ActiveAutoHideContent, false, vertical);
+                    content == DockPanel.ActiveAutoHideContent, false);
             }
         }
     }
 
     internal class PlainDockOutline : DockOutlineBase
     {
-        private readonly DragForm form = new DragForm { BackColor = SystemColors.Highlight, Opacity = 0.4 };
+        private readonly DragForm form = new DragForm
+        {
+            BackColor = SystemColors.Highlight,
+            Opacity = 0.4,
+            StartPosition = FormStartPosition.Manual
+        };
 
         protected override void OnShow()
         {
-            Rectangle bounds = FloatWindowBounds;
-            if (DockTo != null)
+            Rectangle r = DockTo == null ? FloatWindowBounds : DockTo.RectangleToScreen(DockTo.ClientRectangle);
+            int part = DockTo is DockPane ? 2 : 3;
+            if (DockTo != null && Dock != DockStyle.Fill)
             {
-                bounds = DockTo.RectangleToScreen(DockTo.ClientRectangle);
-                int divisor = DockTo is DockPane ? 2 : 3;
-                switch (Dock)
-                {
-                    case DockStyle.Left:
-                        bounds.Width /= divisor;
-                        break;
-                    case DockStyle.Right:
-                        bounds.X = bounds.Right - bounds.Width / divisor;
-                        bounds.Width /= divisor;
-                        break;
-                    case DockStyle.Top:
-                        bounds.Height /= divisor;
-                        break;
-                    case DockStyle.Bottom:
-                        bounds.Y = bounds.Bottom - bounds.Height / divisor;
-                        bounds.Height /= divisor;
-                        break;
-                }
+                Size size = Dock == DockStyle.Left || Dock == DockStyle.Right
+                    ? new Size(r.Width / part, r.Height) : new Size(r.Width, r.Height / part);
+                Point at = Dock == DockStyle.Right ? new Point(r.Right - size.Width, r.Y)
+                    : Dock == DockStyle.Bottom ? new Point(r.X, r.Bottom - size.Height) : r.Location;
+                r = new Rectangle(at, size);
             }
-            form.Bounds = bounds;
+            form.Bounds = r;
             form.Show(false);
         }
 
-        protected override void OnClose()
-        {
-            form.Hide();
-        }
+        protected override void OnClose() => form.Hide();
     }
 
     internal class PlainIndicator : Control, DockPanel.IPaneIndicator, DockPanel.IPanelIndicator
     {
         private const int Cell = 24;
+
+        private static readonly DockStyle[] Grid =
+        {
+            DockStyle.None, DockStyle.Top, DockStyle.None,
+            DockStyle.Left, DockStyle.Fill, DockStyle.Right,
+            DockStyle.None, DockStyle.Bottom, DockStyle.None
+        };
+
         private readonly DockStyle style;
         private DockStyle status = DockStyle.None;
 
@@ -417,7 +327,7 @@ namespace WeifenLuo.WinFormsUI.Docking
 
         public DockStyle Status
         {
-            get { return status; }
+            get => status;
             set
             {
                 status = value;
@@ -425,57 +335,25 @@ namespace WeifenLuo.WinFormsUI.Docking
             }
         }
 
-        public GraphicsPath DisplayingGraphicsPath
-        {
-            get
-            {
-                var path = new GraphicsPath();
-                path.AddRectangle(ClientRectangle);
-                return path;
-            }
-        }
+        public GraphicsPath DisplayingGraphicsPath => PlainDraw.Path(ClientRectangle);
 
-        private IEnumerable<KeyValuePair<DockStyle, Rectangle>> Cells()
-        {
-            if (style != DockStyle.Fill)
-            {
-                yield return new KeyValuePair<DockStyle, Rectangle>(style, ClientRectangle);
-                yield break;
-            }
-            yield return new KeyValuePair<DockStyle, Rectangle>(DockStyle.Top, new Rectangle(Cell, 0, Cell, Cell));
-            yield return new KeyValuePair<DockStyle, Rectangle>(DockStyle.Left, new Rectangle(0, Cell, Cell, Cell));
-            yield return new KeyValuePair<DockStyle, Rectangle>(DockStyle.Fill, new Rectangle(Cell, Cell, Cell, Cell));
-            yield return new KeyValuePair<DockStyle, Rectangle>(DockStyle.Right,
-                new Rectangle(2 * Cell, Cell, Cell, Cell));
-            yield return new KeyValuePair<DockStyle, Rectangle>(DockStyle.Bottom,
-                new Rectangle(Cell, 2 * Cell, Cell, Cell));
-        }
+        private DockStyle StyleAt(Point client) =>
+            !ClientRectangle.Contains(client) ? DockStyle.None
+                : style == DockStyle.Fill ? Grid[client.Y / Cell * 3 + client.X / Cell] : style;
 
-        public DockStyle HitTest(Point pt)
-        {
-            if (!Visible)
-            {
-                return DockStyle.None;
-            }
-            Point client = PointToClient(pt);
-            foreach (var cell in Cells())
-            {
-                if (cell.Value.Contains(client))
-                {
-                    return cell.Key;
-                }
-            }
-            return DockStyle.None;
-        }
+        public DockStyle HitTest(Point pt) => Visible ? StyleAt(PointToClient(pt)) : DockStyle.None;
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            foreach (var cell in Cells())
+            for (int i = 0; i < Grid.Length; i++)
             {
-                e.Graphics.FillRectangle(cell.Key == status ? SystemBrushes.Highlight : SystemBrushes.Window,
-                    cell.Value);
-                e.Graphics.DrawRectangle(SystemPens.ControlDark, cell.Value.X, cell.Value.Y,
-                    cell.Value.Width - 1, cell.Value.Height - 1);
+                var cell = new Rectangle(i % 3 * Cell, i / 3 * Cell, Cell, Cell);
+                DockStyle at = StyleAt(cell.Location);
+                if (at != DockStyle.None)
+                {
+                    e.Graphics.FillRectangle(at == status ? SystemBrushes.Highlight : SystemBrushes.Window, cell);
+                    e.Graphics.DrawRectangle(SystemPens.ControlDark, cell.X, cell.Y, Cell - 1, Cell - 1);
+                }
             }
         }
     }
@@ -492,10 +370,7 @@ namespace WeifenLuo.WinFormsUI.Docking
             BackColor = SystemColors.Control;
         }
 
-        protected override int SplitterSize
-        {
-            get { return host.DockPanel.Theme.Measures.SplitterSize; }
-        }
+        protected override int SplitterSize => host.DockPanel.Theme.Measures.SplitterSize;
 
         protected override void StartDrag()
         {
@@ -504,21 +379,20 @@ namespace WeifenLuo.WinFormsUI.Docking
             host.BeginDrag(RectangleToScreen(ClientRectangle));
         }
 
+        // Resizes once, on release, through the host's public ISplitterDragSource side.
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            if (!dragging)
+            if (dragging)
             {
-                return;
+                dragging = false;
+                Rectangle limit = host.DragLimitBounds;
+                Point end = MousePosition;
+                host.MoveSplitter(host.IsVertical
+                    ? Math.Max(limit.Left, Math.Min(limit.Right, end.X)) - start.X
+                    : Math.Max(limit.Top, Math.Min(limit.Bottom, end.Y)) - start.Y);
+                host.EndDrag();
             }
-            dragging = false;
-            Rectangle limit = host.DragLimitBounds;
-            Point end = MousePosition;
-            int offset = host.IsVertical
-                ? System.Math.Max(limit.Left, System.Math.Min(limit.Right, end.X)) - start.X
-                : System.Math.Max(limit.Top, System.Math.Min(limit.Bottom, end.Y)) - start.Y;
-            host.MoveSplitter(offset);
-            host.EndDrag();
         }
     }
 }

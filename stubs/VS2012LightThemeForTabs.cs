@@ -1,7 +1,6 @@
 // Stand-in for the docking library's theme, which no registry serves:
 // the DockPanelSuite package comes without its themes, and a DockPanel throws
 // unless its Theme sets every DockPanelExtender factory. Plain drawing only.
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -15,10 +14,6 @@ namespace WeifenLuo.WinFormsUI.Docking
             PaintingService = new PlainPaintingService();
             Skin = new DockPanelSkin();
             ToolStripRenderer = new VS2012ToolStripRenderer();
-            ShowAutoHideContentOnHover = false;
-            Measures.SplitterSize = 4;
-            Measures.AutoHideSplitterSize = 4;
-            Measures.DockPadding = 0;
 
             var factory = new Factory();
             Extender.AutoHideStripFactory = factory;
@@ -48,15 +43,9 @@ namespace WeifenLuo.WinFormsUI.Docking
 
         private class PlainPaintingService : IPaintingService
         {
-            public SolidBrush GetBrush(Color color)
-            {
-                return new SolidBrush(color);
-            }
+            public SolidBrush GetBrush(Color color) => new SolidBrush(color);
 
-            public Pen GetPen(Color color, int thickness)
-            {
-                return new Pen(color, thickness);
-            }
+            public Pen GetPen(Color color, int thickness) => new Pen(color, thickness);
 
             public void CleanUp()
             {
@@ -78,91 +67,52 @@ namespace WeifenLuo.WinFormsUI.Docking
             DockPanelExtender.IPanelIndicatorFactory,
             DockPanelExtender.IWindowSplitterControlFactory
         {
-            public AutoHideStripBase CreateAutoHideStrip(DockPanel panel)
-            {
-                return new PlainAutoHideStrip(panel);
-            }
+            public AutoHideStripBase CreateAutoHideStrip(DockPanel panel) => new PlainAutoHideStrip(panel);
 
-            public DockPanel.AutoHideWindowControl CreateAutoHideWindow(DockPanel panel)
-            {
-                return new PlainAutoHideWindow(panel);
-            }
+            public DockPanel.AutoHideWindowControl CreateAutoHideWindow(DockPanel panel) =>
+                new PlainAutoHideWindow(panel);
 
-            public DockPanel.DockDragHandler.DockIndicator CreateDockIndicator(DockPanel.DockDragHandler handler)
-            {
-                return new DockPanel.DockDragHandler.DockIndicator(handler);
-            }
+            public DockPanel.DockDragHandler.DockIndicator CreateDockIndicator(
+                DockPanel.DockDragHandler handler) => new DockPanel.DockDragHandler.DockIndicator(handler);
 
-            public DockOutlineBase CreateDockOutline()
-            {
-                return new PlainDockOutline();
-            }
+            public DockOutlineBase CreateDockOutline() => new PlainDockOutline();
 
-            public DockPaneCaptionBase CreateDockPaneCaption(DockPane pane)
-            {
-                return new PlainPaneCaption(pane);
-            }
+            public DockPaneCaptionBase CreateDockPaneCaption(DockPane pane) => new PlainPaneCaption(pane);
 
-            public DockPane CreateDockPane(IDockContent content, DockState visibleState, bool show)
-            {
-                return new PlainDockPane(content, visibleState, show);
-            }
+            public DockPane CreateDockPane(IDockContent content, DockState visibleState, bool show) =>
+                new PlainDockPane(content, visibleState, show);
 
-            public DockPane CreateDockPane(IDockContent content, FloatWindow floatWindow, bool show)
-            {
-                return new PlainDockPane(content, floatWindow, show);
-            }
+            public DockPane CreateDockPane(IDockContent content, FloatWindow floatWindow, bool show) =>
+                new PlainDockPane(content, floatWindow, show);
 
             public DockPane CreateDockPane(IDockContent content, DockPane previousPane, DockAlignment alignment,
-                double proportion, bool show)
-            {
-                return new PlainDockPane(content, previousPane, alignment, proportion, show);
-            }
+                double proportion, bool show) =>
+                new PlainDockPane(content, previousPane, alignment, proportion, show);
 
-            public DockPane CreateDockPane(IDockContent content, Rectangle floatWindowBounds, bool show)
-            {
-                return new PlainDockPane(content, floatWindowBounds, show);
-            }
+            public DockPane CreateDockPane(IDockContent content, Rectangle floatWindowBounds, bool show) =>
+                new PlainDockPane(content, floatWindowBounds, show);
 
-            public DockPane.SplitterControlBase CreateSplitterControl(DockPane pane)
-            {
-                return new DockPane.SplitterControlBase(pane);
-            }
+            public DockPane.SplitterControlBase CreateSplitterControl(DockPane pane) =>
+                new DockPane.SplitterControlBase(pane);
 
-            public DockPaneStripBase CreateDockPaneStrip(DockPane pane)
-            {
-                return new PlainPaneStrip(pane);
-            }
+            public DockPaneStripBase CreateDockPaneStrip(DockPane pane) => new PlainPaneStrip(pane);
 
-            public DockWindow CreateDockWindow(DockPanel dockPanel, DockState dockState)
-            {
-                return new PlainDockWindow(dockPanel, dockState);
-            }
+            public DockWindow CreateDockWindow(DockPanel dockPanel, DockState dockState) =>
+                new PlainDockWindow(dockPanel, dockState);
 
-            public FloatWindow CreateFloatWindow(DockPanel dockPanel, DockPane pane)
-            {
-                return new PlainFloatWindow(dockPanel, pane);
-            }
+            public FloatWindow CreateFloatWindow(DockPanel dockPanel, DockPane pane) =>
+                new PlainFloatWindow(dockPanel, pane);
 
-            public FloatWindow CreateFloatWindow(DockPanel dockPanel, DockPane pane, Rectangle bounds)
-            {
-                return new PlainFloatWindow(dockPanel, pane, bounds);
-            }
+            public FloatWindow CreateFloatWindow(DockPanel dockPanel, DockPane pane, Rectangle bounds) =>
+                new PlainFloatWindow(dockPanel, pane, bounds);
 
-            public DockPanel.IPaneIndicator CreatePaneIndicator(ThemeBase theme)
-            {
-                return new PlainIndicator(DockStyle.Fill);
-            }
+            public DockPanel.IPaneIndicator CreatePaneIndicator(ThemeBase theme) =>
+                new PlainIndicator(DockStyle.Fill);
 
-            public DockPanel.IPanelIndicator CreatePanelIndicator(DockStyle style, ThemeBase theme)
-            {
-                return new PlainIndicator(style);
-            }
+            public DockPanel.IPanelIndicator CreatePanelIndicator(DockStyle style, ThemeBase theme) =>
+                new PlainIndicator(style);
 
-            public SplitterBase CreateSplitterControl(ISplitterHost host)
-            {
-                return new PlainWindowSplitter(host);
-            }
+            public SplitterBase CreateSplitterControl(ISplitterHost host) => new PlainWindowSplitter(host);
         }
     }
 }

@@ -12,14 +12,9 @@ namespace WeifenLuo.WinFormsUI.Docking
             RoundedEdges = false;
         }
 
-        protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
-        {
-            Color back = e.ToolStrip is ToolStripDropDown ? SystemColors.Window : SystemColors.Control;
-            using (var brush = new SolidBrush(back))
-            {
-                e.Graphics.FillRectangle(brush, e.AffectedBounds);
-            }
-        }
+        protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e) =>
+            e.Graphics.FillRectangle(e.ToolStrip is ToolStripDropDown ? SystemBrushes.Window : SystemBrushes.Control,
+                e.AffectedBounds);
 
         protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e)
         {
@@ -36,21 +31,9 @@ namespace WeifenLuo.WinFormsUI.Docking
 
         protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs e)
         {
-            if (e.Item.Selected || e.Item.Pressed)
+            if (e.Item.Enabled && (e.Item.Selected || e.Item.Pressed))
             {
-                var r = new Rectangle(Point.Empty, e.Item.Size);
-                e.Graphics.FillRectangle(SystemBrushes.Highlight, r);
-            }
-        }
-
-        protected override void OnRenderButtonBackground(ToolStripItemRenderEventArgs e)
-        {
-            var button = e.Item as ToolStripButton;
-            if (e.Item.Selected || e.Item.Pressed || (button != null && button.Checked))
-            {
-                var r = new Rectangle(Point.Empty, e.Item.Size);
-                e.Graphics.FillRectangle(SystemBrushes.ControlLight, r);
-                e.Graphics.DrawRectangle(SystemPens.Highlight, r.X, r.Y, r.Width - 1, r.Height - 1);
+                e.Graphics.FillRectangle(SystemBrushes.Highlight, new Rectangle(Point.Empty, e.Item.Size));
             }
         }
 
@@ -67,13 +50,11 @@ namespace WeifenLuo.WinFormsUI.Docking
             Rectangle r = e.Item.ContentRectangle;
             if (e.Vertical)
             {
-                int x = r.Left + r.Width / 2;
-                e.Graphics.DrawLine(SystemPens.ControlDark, x, r.Top, x, r.Bottom);
+                e.Graphics.DrawLine(SystemPens.ControlDark, r.X + r.Width / 2, r.Top, r.X + r.Width / 2, r.Bottom);
             }
             else
             {
-                int y = r.Top + r.Height / 2;
-                e.Graphics.DrawLine(SystemPens.ControlDark, r.Left, y, r.Right, y);
+                e.Graphics.DrawLine(SystemPens.ControlDark, r.Left, r.Y + r.Height / 2, r.Right, r.Y + r.Height / 2);
             }
         }
     }

@@ -52,7 +52,7 @@ namespace Pririza.Tests
             Graph graph = new Graph(GraphMode.Loading);
             graph.LoadGraph(project.GraphFile("Form1"));
             ControlEventNode load = Assert.IsType<ControlEventNode>(graph.Nodes.Single());
-            Assert.Equal(new[] { "Form1", "Load" }, new[] { load.ReferenceName, load.EventName });
+            Assert.Equal(new[] { "Form1", "Load", "Form1" }, new[] { load.ReferenceName, load.EventName, project.Properties.Startup });
             Assert.Equal(new[] { "Form1" }, Ide.Ui(() => PririzaCore.Windows.Forms.Tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
         }
 

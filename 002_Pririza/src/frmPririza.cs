@@ -88,7 +88,7 @@ namespace Pririza
             mnuProject = new ToolStripMenuItem(KGlobalizer.PROJECT);
             mnuTools = new ToolStripMenuItem(KGlobalizer.TOOLS);
             mnuExtensions = new ToolStripMenuItem(KGlobalizer.EXTENSIONS);
-            mnuSave = new ToolStripMenuItem(KGlobalizer.SAVE_PROJECT, null, (s, e) => PririzaCore.CurrentProject.Save(), Keys.Control | Keys.S);
+            mnuSave = new ToolStripMenuItem(KGlobalizer.SAVE_PROJECT, null, (s, e) => PririzaCore.CurrentProject.Save());
             mnuCloseProject = new ToolStripMenuItem(KGlobalizer.MENU_CLOSE_PROJECT, null, (s, e) => CloseProject());
             mnuRecent = new ToolStripMenuItem(KGlobalizer.RECENT_PROJECTS);
             mnuFile.DropDownItems.AddRange(new ToolStripItem[]
@@ -107,7 +107,7 @@ namespace Pririza
                 new ToolStripMenuItem(KGlobalizer.MENU_ERRORS, null, (s, e) => errors.Show(dockPanel))
             });
             mnuNewForm = new ToolStripMenuItem(KGlobalizer.NEW_FORM, null, (s, e) => PririzaCore.CurrentProject.NewEditor());
-            mnuBuild = new ToolStripMenuItem(KGlobalizer.BUILD, null, (s, e) => PririzaCore.CurrentProject.Build(), Keys.F6);
+            mnuBuild = new ToolStripMenuItem(KGlobalizer.BUILD, null, (s, e) => PririzaCore.CurrentProject.Build());
             mnuProject.DropDownItems.AddRange(new ToolStripItem[] { mnuNewForm, mnuBuild });
             menu.Items.AddRange(new ToolStripItem[] { mnuFile, mnuEdit, mnuGraph, mnuView, mnuProject, mnuTools, mnuExtensions });
             menu.Renderer = PririzaCore.DockTheme.MENU_RENDERER;

@@ -51,7 +51,7 @@ namespace Pririza.Project
         }
         /// <summary>
         /// Adds a form (Form1, Form2, ...) whose graph starts with the form's Load event, and opens
-        /// its editor.
+        /// its editor. The first form is the one the program starts with.
         /// </summary>
         public void NewEditor()
         {
@@ -71,6 +71,10 @@ namespace Pririza.Project
             load.Y = 40;
             graph.AddNode(load);
             graph.SaveGraph(GraphFile(name));
+            if (string.IsNullOrEmpty(Properties.Startup))
+            {
+                Properties.Startup = name;
+            }
             PririzaCore.LoadDesigners();
             LoadEditorByName(name);
         }
