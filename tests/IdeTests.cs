@@ -33,7 +33,7 @@ namespace Pririza.Tests
             frmPririza window = Ide.Start();
             string location = Ide.NewFolder();
             Directory.CreateDirectory(Path.Combine(location, "Taken"));
-            frmNewProject dialog = Ide.Ui(() => new frmNewProject(new[] { typeof(WinFormsProject) }.ToList()));
+            frmNewProject dialog = Ide.Ui(() => new frmNewProject(window.ProjectTypes()));
             Func<string, string> message = name => Ide.Ui(() =>
             {
                 dialog.txtName.Text = name;
@@ -46,6 +46,7 @@ namespace Pririza.Tests
             Assert.Null(message("Fresh"));
 
             ProjectBase project = Ide.Ui(() => dialog.CreateProject());
+            Assert.IsType<WinFormsProject>(project);
             Ide.Ui(() => PririzaCore.NewProject(project));
 
             Assert.True(File.Exists(Path.Combine(location, "Fresh", "Fresh" + PririzaCore.FileExtensions.PROJECT)));

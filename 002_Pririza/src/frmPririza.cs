@@ -250,11 +250,17 @@ namespace Pririza
             return new[] { typeof(frmPririza).Assembly }.Concat(extensions).Select(a => a.GetType(name)).FirstOrDefault(t => t != null);
         }
 
+        /// <summary>
+        /// The kinds of project: WinFormsProject and the ProjectBase classes of the extensions.
+        /// </summary>
+        internal List<Type> ProjectTypes()
+        {
+            return new[] { typeof(frmPririza).Assembly }.Concat(extensions).SelectMany(ToolBox.LoadableTypes)
+                .Where(t => t.IsSubclassOf(typeof(ProjectBase)) && !t.IsAbstract).ToList();
+        }
         private void NewProject()
         {
-            List<Type> types = new[] { typeof(frmPririza).Assembly }.Concat(extensions).SelectMany(a => a.GetTypes())
-                .Where(t => t.IsSubclassOf(typeof(ProjectBase)) && !t.IsAbstract).ToList();
-            using (frmNewProject dialog = new frmNewProject(types))
+            using (frmNewProject dialog = new frmNewProject(ProjectTypes()))
             {
                 if (dialog.ShowDialog(this) == DialogResult.OK && CloseProject())
                 {

@@ -51,7 +51,7 @@ namespace Pririza.DockedWindows
             }
             return menu;
         }
-        private static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        internal static IEnumerable<Type> LoadableTypes(Assembly assembly)
         {
             try
             {

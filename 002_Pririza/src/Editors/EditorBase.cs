@@ -9,14 +9,15 @@ namespace Pririza.Editors
     public class EditorBase
     {
         private bool p_saved = true;
+        // The designer, graph and code preview tabs. The code preview holds WPF fields, so it is
+        // kept by its base type: EditorBase then loads where WPF is absent.
+        private EditorTabBase[] p_tabs;
 
         public EditorBase(string name, string graphFile)
         {
             ContentName = name;
-            DesignerTab = new DesignerTab();
-            GraphTab = new GraphTab();
-            CodeTab = new CodeViewTab();
-            foreach (EditorTabBase tab in Tabs)
+            p_tabs = new EditorTabBase[] { new DesignerTab(), new GraphTab(), new CodeViewTab() };
+            foreach (EditorTabBase tab in p_tabs)
             {
                 tab.ParentEditor = this;
                 tab.ContentName = name;
@@ -27,12 +28,17 @@ namespace Pririza.Editors
         }
 
         public string ContentName { get; private set; }
-        public DesignerTab DesignerTab { get; private set; }
-        public GraphTab GraphTab { get; private set; }
-        public CodeViewTab CodeTab { get; private set; }
-        private EditorTabBase[] Tabs
+        public DesignerTab DesignerTab
         {
-            get { return new EditorTabBase[] { DesignerTab, GraphTab, CodeTab }; }
+            get { return (DesignerTab)p_tabs[0]; }
+        }
+        public GraphTab GraphTab
+        {
+            get { return (GraphTab)p_tabs[1]; }
+        }
+        public CodeViewTab CodeTab
+        {
+            get { return (CodeViewTab)p_tabs[2]; }
         }
 
         /// <summary>
@@ -44,7 +50,7 @@ namespace Pririza.Editors
             set
             {
                 p_saved = value;
-                foreach (EditorTabBase tab in Tabs)
+                foreach (EditorTabBase tab in p_tabs)
                 {
                     tab.Text = tab.Text.TrimEnd('*', ' ') + (value ? string.Empty : " *");
                 }
@@ -68,7 +74,7 @@ namespace Pririza.Editors
         }
         public void Close()
         {
-            foreach (EditorTabBase tab in Tabs)
+            foreach (EditorTabBase tab in p_tabs)
             {
                 tab.Close();
             }
