@@ -28,6 +28,20 @@ namespace Pririza.Tests
         }
 
         [Fact]
+        public void AnExtensionThatFailsToLoadIsLoggedAndTheOthersLoad()
+        {
+            frmPririza window = Ide.Start();
+            string folder = Ide.NewFolder();
+            File.WriteAllText(Path.Combine(folder, "Broken.dll"), "not an assembly");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Extensions", "EmptyExtension.dll"), Path.Combine(folder, "EmptyExtension.dll"));
+
+            Ide.Ui(() => window.LoadExtensions(folder));
+
+            Assert.Contains(KGlobalizer.EXTENSION_LOAD_FAIL + " " + Path.Combine(folder, "Broken.dll"), Ide.OutputText);
+            Assert.Equal(2, Ide.Ui(() => PririzaCore.MainWindow.Extensions.DropDownItems.Count));
+        }
+
+        [Fact]
         public void NewProjectAsksForANewNameAndStartsWithForm1()
         {
             frmPririza window = Ide.Start();

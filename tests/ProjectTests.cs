@@ -59,6 +59,7 @@ namespace Pririza.Tests
             Assert.Contains("For Loop", palette);
             Assert.Contains("Go Home", palette);
             Assert.True(Ide.Ui(() => PririzaCore.MainWindow.Project.DropDownItems.Cast<ToolStripItem>().All(i => i.Enabled)));
+            Ide.Start();
             ToolStripMenuItem recent = Ide.Ui(() => PririzaCore.MainWindow.File.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == KGlobalizer.RECENT_PROJECTS));
             Assert.Equal(project.ProjectFile, Ide.Ui(() => recent.DropDownItems[0].Text));
         }
