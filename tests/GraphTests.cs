@@ -110,6 +110,11 @@ namespace Pririza.Tests
             Assert.Equal(new[] { second.Port("Result") }, create.Port("Path").ConnectedPorts);
             Assert.False(first.Port("Result").IsConnected);
 
+            Assert.False(graph.Link(second.Port("Result"), second.Port("Text")));
+            ForLoop loop = (ForLoop)graph.Add(Ide.FromPalette("For Loop"));
+            Assert.False(graph.Link(loop.Port("Complete"), loop.Port("Loop")));
+            Assert.True(graph.Link(loop.Port("Body"), loop.Port("Break")));
+
             Assert.True(graph.Link(isDigit.Port("Result"), second.Port("Text")));
             Assert.Equal("(" + isDigit.Port("Result").Instructions + ").ToString().ToLower()", second.Port("Result").Instructions);
         }

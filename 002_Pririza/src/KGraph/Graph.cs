@@ -96,7 +96,8 @@ namespace Pririza.KGraph
         }
         /// <summary>
         /// Links an OUT port to an IN port where the types fit or the value converts; else the
-        /// link is refused and logged. A port that accepts ONE link loses its old one.
+        /// link is refused and logged. A link that would loop a node's code into itself is
+        /// refused too. A port that accepts ONE link loses its old one.
         /// </summary>
         public bool Link(Port a, Port b)
         {
@@ -109,6 +110,13 @@ namespace Pririza.KGraph
             if (GraphCore.GetLinkType(from.DataType, to.DataType) == null)
             {
                 Logger.Error(KGlobalizer.CANT_CONVERT + " " + GraphCore.TypeName(from.DataType) + " -> " + GraphCore.TypeName(to.DataType), true);
+                return false;
+            }
+            bool run = from.DataType == typeof(RUN);
+            if (!from.IsVariable && !to.IsVariable && Reads(run ? to.ParentNode : from.ParentNode, run ? from.ParentNode : to.ParentNode))
+            {
+                // The new link would make a node's code contain itself (a variable is read or set
+                // by its name, so its links make no such loop).
                 return false;
             }
             foreach (Port port in new[] { from, to })
@@ -125,6 +133,36 @@ namespace Pririza.KGraph
             to.ConnectedPorts.Add(from);
             to.ParentNode.Update();
             return true;
+        }
+        /// <summary>
+        /// Whether a node's code holds another's: through the values it reads and what its RUN
+        /// outlets run, variables aside.
+        /// </summary>
+        private static bool Reads(Node reader, Node read)
+        {
+            HashSet<Node> seen = new HashSet<Node>();
+            Stack<Node> next = new Stack<Node>(new[] { reader });
+            while (next.Count > 0)
+            {
+                Node node = next.Pop();
+                if (node == read)
+                {
+                    return true;
+                }
+                if (!seen.Add(node))
+                {
+                    continue;
+                }
+                foreach (Port port in node.Ports)
+                {
+                    bool reads = port.DataType == typeof(RUN) ? port.PortType == PortType.OUT : port.PortType == PortType.IN;
+                    foreach (Port other in port.ConnectedPorts.Where(o => reads && !o.IsVariable))
+                    {
+                        next.Push(other.ParentNode);
+                    }
+                }
+            }
+            return false;
         }
         public void Unlink(Port a, Port b)
         {
