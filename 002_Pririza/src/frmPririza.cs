@@ -40,6 +40,13 @@ namespace Pririza
         /// </summary>
         private List<Assembly> nodeAssemblies = new List<Assembly> { typeof(frmPririza).Assembly };
         private List<Assembly> extensions = new List<Assembly>();
+        /// <summary>
+        /// Pririza and every loaded extension.
+        /// </summary>
+        private IEnumerable<Assembly> Assemblies
+        {
+            get { return new[] { typeof(frmPririza).Assembly }.Concat(extensions); }
+        }
         private static readonly string RecentFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Pririza", "Recent.txt");
 
         public frmPririza()
@@ -247,7 +254,7 @@ namespace Pririza
         /// </summary>
         private Type ResolveType(string name)
         {
-            return new[] { typeof(frmPririza).Assembly }.Concat(extensions).Select(a => a.GetType(name)).FirstOrDefault(t => t != null);
+            return Assemblies.Select(a => a.GetType(name)).FirstOrDefault(t => t != null);
         }
 
         /// <summary>
@@ -255,7 +262,7 @@ namespace Pririza
         /// </summary>
         internal List<Type> ProjectTypes()
         {
-            return new[] { typeof(frmPririza).Assembly }.Concat(extensions).SelectMany(ToolBox.LoadableTypes)
+            return Assemblies.SelectMany(ToolBox.LoadableTypes)
                 .Where(t => t.IsSubclassOf(typeof(ProjectBase)) && !t.IsAbstract).ToList();
         }
         private void NewProject()
