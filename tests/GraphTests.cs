@@ -71,6 +71,34 @@ namespace Pririza.Tests
         }
 
         [Fact]
+        public void TwoMoveDirectoryNodesInOneHandlerMoveOneAfterTheOther()
+        {
+            ControlEventNode load;
+            Graph graph = Ide.FormGraph("Form1", out load);
+            string dir = Ide.NewFolder();
+            Directory.CreateDirectory(Path.Combine(dir, "a", "sub"));
+            File.WriteAllText(Path.Combine(dir, "a", "sub", "f.txt"), "moved");
+            Node first = graph.Add(Ide.FromPalette("Move Directory"));
+            first.Port("Source").Value = Path.Combine(dir, "a");
+            first.Port("Destination").Value = Path.Combine(dir, "b");
+            Node second = graph.Add(Ide.FromPalette("Move Directory"));
+            second.Port("Source").Value = Path.Combine(dir, "b");
+            second.Port("Destination").Value = Path.Combine(dir, "c");
+            graph.Link(load.Port("Event"), first.Port("Move"));
+            graph.Link(first.Port("Complete"), second.Port("Move"));
+
+            Ide.RunLoad(graph);
+
+            string moved = Path.Combine(dir, "c", "sub", "f.txt");
+            for (int i = 0; i < 100 && (!File.Exists(moved) || Directory.Exists(Path.Combine(dir, "b"))); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            Assert.Equal("moved", File.ReadAllText(moved));
+            Assert.Equal(new[] { "c" }, Directory.GetDirectories(dir).Select(Path.GetFileName));
+        }
+
+        [Fact]
         public void UnlinkedInputsYieldLiteralsOfTheirType()
         {
             Graph graph = new Graph();

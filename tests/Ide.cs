@@ -112,7 +112,7 @@ namespace Pririza.Tests
         }
 
         /// <summary>
-        /// Compiles a form's code as the build does and raises its Load event in a new folder,
+        /// Compiles a form's code, with IOOperations where its nodes depend on it, as the build does and raises its Load event in a new folder,
         /// which it returns.
         /// </summary>
         public static string RunLoad(Graph graph)
@@ -120,7 +120,15 @@ namespace Pririza.Tests
             string code = new WinFormsProject().GetGraphCode(graph);
             CompilerParameters parameters = new CompilerParameters(new[] { "System.dll", "System.Core.dll", "System.Drawing.dll", "System.Windows.Forms.dll" });
             parameters.GenerateInMemory = true;
-            CompilerResults results = new CSharpCodeProvider().CompileAssemblyFromSource(parameters, code);
+            string[] sources = { code };
+            if (graph.Nodes.Any(n => n.Dependency == DependencyLibraries.IOOPERATIONS))
+            {
+                using (StreamReader reader = new StreamReader(typeof(WinFormsProject).Assembly.GetManifestResourceStream("Runtime.IOOperations.cs")))
+                {
+                    sources = new[] { code, reader.ReadToEnd() };
+                }
+            }
+            CompilerResults results = new CSharpCodeProvider().CompileAssemblyFromSource(parameters, sources);
             Assert.False(results.Errors.HasErrors, string.Join("\n", results.Errors.Cast<CompilerError>()) + "\n" + code);
             string dir = NewFolder();
             string old = Environment.CurrentDirectory;

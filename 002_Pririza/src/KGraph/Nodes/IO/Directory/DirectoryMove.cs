@@ -46,18 +46,19 @@ namespace Pririza.KGraph.Nodes.IO.Directory
 
             // A move is emitted as a copy, and the source is deleted only inside the Completed
             // handler. Both handlers are attached before the copy call, so none of its events are
-            // missed. SOURCE appears twice, in spath and in the copy call, so a linked expression
-            // is evaluated twice.
+            // missed. The locals carry this node's ID and the handlers name no sender or e, so that
+            // they clash neither with the event handler's parameters nor with another Move Directory
+            // in the same handler, also one linked to this one's Complete.
             string Return =
-                  "string spath = " + SOURCE + ";" + Environment.NewLine
-                + "string dpath = " + DESTINATION + ";" + Environment.NewLine
-                + "ProgressBar prgBar = null;" + Environment.NewLine
+                  "string spath" + ID + " = " + SOURCE + ";" + Environment.NewLine
+                + "string dpath" + ID + " = " + DESTINATION + ";" + Environment.NewLine
+                + "ProgressBar prgBar" + ID + " = null;" + Environment.NewLine
                 + "//ProgressBARINIT" + Environment.NewLine
-                + "IOOperations io = new IOOperations();" + Environment.NewLine
-                + "io.ProgressChanged += delegate(object sender, ProgressChangedEventArgs e){" + Environment.NewLine
-                + "if (prgBar != null){prgBar.Value = e.ProgressPercentage;}};" + Environment.NewLine
-                + "io.Completed +=delegate(object sender, EventArgs e){ System.IO.Directory.Delete(spath, true); completeCalls };" + Environment.NewLine
-                + "io.DirectoyCopyEx(" + SOURCE + "," + DESTINATION + ");";
+                + "IOOperations io" + ID + " = new IOOperations();" + Environment.NewLine
+                + "io" + ID + ".ProgressChanged += delegate(object s, ProgressChangedEventArgs progress){" + Environment.NewLine
+                + "if (prgBar" + ID + " != null){prgBar" + ID + ".Value = progress.ProgressPercentage;}};" + Environment.NewLine
+                + "io" + ID + ".Completed += delegate { System.IO.Directory.Delete(spath" + ID + ", true); completeCalls };" + Environment.NewLine
+                + "io" + ID + ".DirectoyCopyEx(spath" + ID + ", dpath" + ID + ");";
 
             // completeCalls is a marker for the code of nodes linked to Complete. That code runs
             // after the source folder has been deleted.
@@ -65,7 +66,7 @@ namespace Pririza.KGraph.Nodes.IO.Directory
             // With no progress bar linked, the marker line is removed and prgBar stays null. The
             // progress handler checks for null before setting Value.
             if (prgbar.IConnectedPorts.Count > 0)
-                Return = Return.Replace("//ProgressBARINIT", "prgBar =" + GetValue(prgbar) + ";");
+                Return = Return.Replace("//ProgressBARINIT", "prgBar" + ID + " =" + GetValue(prgbar) + ";");
             else
                 Return = Return.Replace("//ProgressBARINIT", string.Empty);
             return Return;
