@@ -56,12 +56,19 @@ namespace Pririza.Tests
             graph.Link(loop.Port("Body"), body.Port("Create"));
             graph.Link(loop.Port("Current"), body.Port("Path"));
             graph.Link(loop.Port("Complete"), complete.Port("Create"));
+            ForLoop inner = (ForLoop)graph.Add(Ide.FromPalette("For Loop"));
+            inner.From = 5;
+            inner.To = 7;
+            Node innerBody = graph.Add(Ide.FromPalette("Create Directory"));
+            graph.Link(loop.Port("Body"), inner.Port("Loop"));
+            graph.Link(inner.Port("Body"), innerBody.Port("Create"));
+            graph.Link(inner.Port("Current"), innerBody.Port("Path"));
             string dir = Ide.RunLoad(graph);
-            Assert.Equal(new[] { "0", "1", "2", "done" }, Directory.GetDirectories(dir).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal(new[] { "0", "1", "2", "5", "6", "done" }, Directory.GetDirectories(dir).Select(Path.GetFileName).OrderBy(n => n));
 
             graph.Link(loop.Port("Body"), loop.Port("Break"));
             dir = Ide.RunLoad(graph);
-            Assert.Equal(new[] { "0", "done" }, Directory.GetDirectories(dir).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal(new[] { "0", "5", "6", "done" }, Directory.GetDirectories(dir).Select(Path.GetFileName).OrderBy(n => n));
 
             string file = Path.Combine(Ide.NewFolder(), "Form1" + PririzaCore.FileExtensions.GRAPH);
             graph.SaveGraph(file);
@@ -113,7 +120,7 @@ namespace Pririza.Tests
             isDigit.UpdateResults();
             Assert.Equal("char.IsDigit('\\'')", isDigit.Port("Result").Instructions);
             Assert.Equal("monthCalendar1.SetDate(new System.DateTime(" + new DateTime(2020, 5, 6, 7, 8, 9).Ticks + "L));", setDate.Code());
-            Assert.StartsWith("for (int i = -5; i < 0; i++)", loop.Code());
+            Assert.StartsWith("for (int i" + loop.ID + " = -5; i" + loop.ID + " < 0; i" + loop.ID + "++)", loop.Code());
         }
 
         [Fact]

@@ -74,22 +74,24 @@ namespace Pririza.KGraph.Nodes.Loops
         public override string Code()
         {
             string output = string.Empty;
-            string reverse = "i++";
-            string compare = "; i < ";
+            string i = "i" + ID;
+            string reverse = i + "++";
+            string compare = "; " + i + " < ";
             // A Break link emits code that sets this port's flag variable, which the generated
             // loop checks after each body run.
             loopbreak.Instructions = loopbreak.ID + "=true;";
             current.Instructions = ID;
             if (Reverse)
             {
-                reverse = "i--";
-                compare = "; i > ";
+                reverse = i + "--";
+                compare = "; " + i + " > ";
             }
-            // The generated loop stops before the To value. For example, From=0 and To=3 give i =
-            // 0, 1, 2. In reverse, From must be greater than To: From=5 and To=2 give 5, 4, 3. The
-            // break flag is tested only after the body runs, so the step that sets it still
-            // finishes. The Complete code follows the loop.
-            output += "for (int i = " + GetValue(start, false) + compare + GetValue(end, false) + "; " + reverse + ")\r\n{" + Environment.NewLine + current.ID + "=i;\r\n" + GetValue(runout, false) + "if (" + loopbreak.ID + "){break;}" + "}\r\n" + GetValue(complete, false);
+            // The loop variable carries this node's ID, so loops nest. The generated loop stops
+            // before the To value. For example, From=0 and To=3 give 0, 1, 2. In reverse, From
+            // must be greater than To: From=5 and To=2 give 5, 4, 3. The break flag is tested
+            // only after the body runs, so the step that sets it still finishes. The Complete
+            // code follows the loop.
+            output += "for (int " + i + " = " + GetValue(start, false) + compare + GetValue(end, false) + "; " + reverse + ")\r\n{" + Environment.NewLine + current.ID + "=" + i + ";\r\n" + GetValue(runout, false) + "if (" + loopbreak.ID + "){break;}" + "}\r\n" + GetValue(complete, false);
             return output;
         }
     }
