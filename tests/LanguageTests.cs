@@ -1,4 +1,6 @@
+using Microsoft.CSharp;
 using System;
+using System.CodeDom.Compiler;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,6 +29,9 @@ namespace Pririza.Tests
             Assert.Equal(typeof(Language).GetProperties().Select(p => p.Name), rows.Select(r => r[0]));
             Assert.Equal(new[] { "FILE", "&File", "" }, rows.First(r => r[0] == "FILE"));
             Assert.Equal(new EnglishLanguage().ABOUT, rows.First(r => r[0] == "ABOUT")[1]);
+            // A key with its translation alone, one with its English text alone, and a translation
+            // typed into the new row, which has no key.
+            Ide.Ui(() => new[] { new[] { "NEWKEY", null, "Neu" }, new[] { "OTHERKEY", "Other", null }, new[] { null, null, "Neu" } }.ToList().ForEach(r => editor.dataGridView.Rows.Add(r)));
 
             string generated = Ide.Ui(() =>
             {
@@ -34,6 +39,23 @@ namespace Pririza.Tests
                 return tool.Controls["txtGen"].Text;
             });
             Assert.All(rows, r => Assert.Contains("public static string " + r[0] + "{ get { return CurrentLanguage." + r[0] + ";}}", generated));
+            CompilerResults results = new CSharpCodeProvider().CompileAssemblyFromSource(new CompilerParameters(new[] { "System.dll", "System.Windows.Forms.dll" }),
+                "using System; using System.IO; using System.Runtime.Serialization; using System.Runtime.Serialization.Formatters.Binary;\n" + generated);
+            Assert.False(results.Errors.HasErrors, string.Join("\n", results.Errors.Cast<CompilerError>()));
+            object english = Activator.CreateInstance(results.CompiledAssembly.GetType("EnglishLanguage"));
+            Assert.Equal(new[] { null, "Other" }, new[] { "NEWKEY", "OTHERKEY" }.Select(k => english.GetType().GetProperty(k).GetValue(english)));
+
+            // Save Lang, with these rows, comes to its file dialog.
+            bool asked = Ide.Ui(() =>
+            {
+                bool shown = false;
+                Timer close = new Timer { Interval = 300 };
+                close.Tick += (s, e) => { close.Stop(); foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { shown = true; dialog.Close(); } };
+                close.Start();
+                ((Button)tool.Controls["btnSaveLang"]).PerformClick();
+                return shown;
+            });
+            Assert.True(asked);
 
             Ide.Ui(() =>
             {

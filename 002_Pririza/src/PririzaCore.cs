@@ -379,10 +379,10 @@ namespace Pririza
             {
                 Logger.Log(KGlobalizer.LOADING + " " + file, true);
                 ProjectSerializer serializer = new ProjectSerializer();
-                IFormatter formater = new BinaryFormatter();
-                FileStream fs = new FileStream(file, FileMode.Open);
+                IFormatter formater = new BinaryFormatter { Binder = new ProjectBinder() };
                 object ser = new object();
-                ser = formater.Deserialize(fs);
+                using (FileStream fs = new FileStream(file, FileMode.Open))
+                    ser = formater.Deserialize(fs);
                 if (ser is Project.ProjectCore.ProjectCoreSerializer)
                 {
                     Project.ProjectCore.ProjectCoreSerializer oldproject = (Project.ProjectCore.ProjectCoreSerializer)ser;
@@ -393,12 +393,12 @@ namespace Pririza
                 {
                     serializer = (ProjectSerializer)ser;
                 }
-                fs.Close();
 
-                if (Type.GetType(serializer.ProjectClass) == null)
+                // Only a kind of project is made from the class that the file names.
+                if (!typeof(ProjectBase).IsAssignableFrom(Type.GetType(serializer.ProjectClass)))
                 {
                     Type projtype = ResolveType(serializer.ProjectClass);
-                    if (projtype != null)
+                    if (projtype != null && typeof(ProjectBase).IsAssignableFrom(projtype))
                     {
                         ProjectBase project = (ProjectBase)Activator.CreateInstance(projtype);
                         project.ProjectFile = file;
@@ -514,6 +514,7 @@ namespace Pririza
             catch (Exception ex)
             {
                 Logger.Error(KGlobalizer.ERROR_MSG + " " + ex.Message, true);
+                Loading(false);
                 EnableDisableControls(false);
             }
         }
@@ -534,10 +535,10 @@ namespace Pririza
             string graph = Path.Combine(PririzaCore.CurrentProject.Directories.Graphs, name + FileExtensions.GRAPH);
             if (File.Exists(file))
             {
-                IFormatter formater = new BinaryFormatter();
-                FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None);
-                DesignTimeForm form = (DesignTimeForm)formater.Deserialize(fs);
-                fs.Close();
+                IFormatter formater = new BinaryFormatter { Binder = new ProjectBinder() };
+                DesignTimeForm form;
+                using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                    form = (DesignTimeForm)formater.Deserialize(fs);
                 form.FormLocation = file;
                 form.GraphLocation = graph;
                 return form;

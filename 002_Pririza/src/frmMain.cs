@@ -225,7 +225,7 @@ namespace Pririza
             txtGen.AppendText("public EnglishLanguage(){");
             foreach (DataGridViewRow row in datagrid.Rows)
             {
-                if (row.Cells[2].Value != null)
+                if (row.Cells[0].Value != null && row.Cells[1].Value != null)
                 {
                     var equalToCode = row.Cells[0].Value.ToString();
                     txtGen.AppendText(equalToCode + " = @\"" + row.Cells[1].Value.ToString() + $"\";" + Environment.NewLine);
@@ -241,7 +241,7 @@ namespace Pririza
             txtGen.AppendText(Environment.NewLine);
             foreach (DataGridViewRow row in datagrid.Rows)
             {
-                if (row.Cells[2].Value != null)
+                if (row.Cells[0].Value != null)
                 {
                     var equalToCode = row.Cells[0].Value.ToString();
                     txtGen.AppendText("public string " + equalToCode + " {set;get;}" + Environment.NewLine);
@@ -270,11 +270,11 @@ namespace Pririza
             Language setQam = new Language();
             foreach (DataGridViewRow row in datagrid.Rows)
             {
-                if (row.Cells[2].Value != null)
+                if (row.Cells[0].Value != null && row.Cells[2].Value != null)
                 {
                     var equalToCode = row.Cells[0].Value.ToString();
                     var val = row.Cells[2].Value.ToString();
-                    setQam.GetType().GetProperty(equalToCode).SetValue(setQam, val);
+                    setQam.GetType().GetProperty(equalToCode)?.SetValue(setQam, val);
                 }
             }
             SaveFileDialog save = new SaveFileDialog();

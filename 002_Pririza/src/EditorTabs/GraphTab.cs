@@ -68,20 +68,21 @@ namespace Pririza.EditorTabs
             Graph.SaveGraph(File);
         }
         /// <summary>
-        /// Deletes the old file, then saves under the new name. Every occurrence of the old name in
-        /// the path changes, e.g. "Main\Main.kg" renamed to "Work" becomes "Work\Work.kg".
+        /// Saves under the new name, then deletes the old file, which stays if the save fails. Every
+        /// occurrence of the old name in the path changes, e.g. "Main\Main.kg" renamed to "Work"
+        /// becomes "Work\Work.kg".
         /// </summary>
         public void Rename(string name)
         {
-            if (System.IO.File.Exists(File))
-                System.IO.File.Delete(File);
-
+            string old = File;
             File = File.Replace(ContentName, name);
             Graph.Name = name;
             this.Text = this.Text.Replace(ContentName, name);
             // This must come after both Replace calls, which need the old name.
             ContentName = name;
             SaveGraph();
+            if (old != File && System.IO.File.Exists(old))
+                System.IO.File.Delete(old);
         }
 
         /// <summary>
@@ -100,6 +101,16 @@ namespace Pririza.EditorTabs
             // holds the node.
             if (e.Name == "dummy")
                 PririzaCore.PropertyGrid.Invoke().SelectedObject = new object();
+        }
+
+        /// <summary>
+        /// A closed tab stops listening to the global grid.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && PririzaCore.PropertyGrid.Invoke() != null)
+                PririzaCore.PropertyGrid.Invoke().PropertyValueChanged -= PropertyGrid_PropertyValueChanged;
+            base.Dispose(disposing);
         }
 
         private void PropertyGrid_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 
 namespace Pririza.Project
 {
@@ -16,6 +18,29 @@ namespace Pririza.Project
         public string ProjectClass { get; set; }
         public ProjectProperties Properties { get; set; }
         public List<ReferenceEntry> GlobalReferences { get; set; }
+    }
+
+    /// <summary>
+    /// Lets a project's files (.KPF, .KFF) name only the types that they hold, so that reading them
+    /// makes no other.
+    /// </summary>
+    internal class ProjectBinder : SerializationBinder
+    {
+        private static readonly Type[] Types =
+        {
+            typeof(ProjectSerializer), typeof(ProjectCore.ProjectCoreSerializer), typeof(ProjectProperties), typeof(Controls.DesignTimeForm),
+            typeof(List<ReferenceEntry>), typeof(ReferenceEntry[]), typeof(ReferenceEntry), typeof(ReferenceType),
+            // A reference's Type is written as this holder, which yields the type and makes none of it.
+            typeof(Type).Assembly.GetType("System.UnitySerializationHolder")
+        };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (!Types.Contains(type))
+                throw new SerializationException(typeName);
+            return type;
+        }
     }
 
     /// <summary>

@@ -9,7 +9,7 @@ namespace Pririza.KGraph.Nodes.IO.Drive
         public string DrivePath { get { return GetRuntimeValue(path); } set { path.Value = value.ToString(); } }
         Port path = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Path", false);
         Port size = new Port(PortType.OUT, typeof(long) , AcceptsLinks.MULTIPLE, "Size", false);
-        Port rsize = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "Size", false);
+        Port rsize = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "Size Text", false);
         Port freespace = new Port(PortType.OUT, typeof(long), AcceptsLinks.MULTIPLE, "Freespace", false);
         Port format = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "Format", false);
         Port name = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "Name", false);
