@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Pririza;
 using Pririza.KGraph;
 
-namespace EmpptyExtension
+namespace EmptyExtension
 {
     /// <summary>
     /// Empty extension class
