@@ -115,9 +115,9 @@ namespace Pririza
                     bool IsSaved = true;
                     if (PririzaCore.CurrentProject != null)
                     {
-                        foreach (EditorBase edior in PririzaCore.OpenEditors())
+                        foreach (EditorBase editor in PririzaCore.OpenEditors())
                         {
-                            if (edior.Saved == false)
+                            if (editor.Saved == false)
                             {
                                 IsSaved = false;
                             }
@@ -379,14 +379,14 @@ namespace Pririza
             {
                 Logger.Log(KGlobalizer.LOADING + " " + file, true);
                 ProjectSerializer serializer = new ProjectSerializer();
-                IFormatter formater = new BinaryFormatter { Binder = new ProjectBinder() };
+                IFormatter formatter = new BinaryFormatter { Binder = new ProjectBinder() };
                 object ser = new object();
                 using (FileStream fs = new FileStream(file, FileMode.Open))
-                    ser = formater.Deserialize(fs);
+                    ser = formatter.Deserialize(fs);
                 if (ser is Project.ProjectCore.ProjectCoreSerializer)
                 {
                     Project.ProjectCore.ProjectCoreSerializer oldproject = (Project.ProjectCore.ProjectCoreSerializer)ser;
-                    serializer = Project.UpgradeProject.Updgrade(oldproject, file);
+                    serializer = Project.UpgradeProject.Upgrade(oldproject, file);
                     serializer.ProjectClass = typeof(WinFormsProject).FullName;
                 }
                 else
@@ -535,10 +535,10 @@ namespace Pririza
             string graph = Path.Combine(PririzaCore.CurrentProject.Directories.Graphs, name + FileExtensions.GRAPH);
             if (File.Exists(file))
             {
-                IFormatter formater = new BinaryFormatter { Binder = new ProjectBinder() };
+                IFormatter formatter = new BinaryFormatter { Binder = new ProjectBinder() };
                 DesignTimeForm form;
                 using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
-                    form = (DesignTimeForm)formater.Deserialize(fs);
+                    form = (DesignTimeForm)formatter.Deserialize(fs);
                 form.FormLocation = file;
                 form.GraphLocation = graph;
                 return form;

@@ -16,13 +16,13 @@ namespace Pririza.KGraph
         /// must be set first.
         /// </summary>
         bool list;
-        MenuItem addoutpSingle;
-        MenuItem addoutpList;
+        MenuItem addSingleItem;
+        MenuItem addListItem;
         public ContainerInlet()
         {
             #region Properties 
             Name = "IN";
-            OptionsAvilable = true;
+            OptionsAvailable = true;
             Information = "IN sub node of a Container, you should not try to delete this as it might result in corrupting current Graph.";
             CanRemove = false;
             #endregion
@@ -30,22 +30,22 @@ namespace Pririza.KGraph
         }
         private void CreateContextMenu()
         {
-            addoutpSingle = new MenuItem();
-            addoutpList = new MenuItem();
+            addSingleItem = new MenuItem();
+            addListItem = new MenuItem();
             InfoContextMenu = new ContextMenu();
-            addoutpSingle.Header = "Single";
-            addoutpList.Header = "List";
-            InfoContextMenu.Items.Add(addoutpSingle);
-            InfoContextMenu.Items.Add(addoutpList);
-            addoutpSingle.Click += addoutpSingle_Click;
-            addoutpList.Click += addoutpList_Click;
+            addSingleItem.Header = "Single";
+            addListItem.Header = "List";
+            InfoContextMenu.Items.Add(addSingleItem);
+            InfoContextMenu.Items.Add(addListItem);
+            addSingleItem.Click += addSingleItem_Click;
+            addListItem.Click += addListItem_Click;
         }
-        private void addoutpList_Click(object sender, System.Windows.RoutedEventArgs e)
+        private void addListItem_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             list = true;
             OpenTypeSelectionMenu(false);
         }
-        private void addoutpSingle_Click(object sender, System.Windows.RoutedEventArgs e)
+        private void addSingleItem_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             list = false;
             OpenTypeSelectionMenu(true);
@@ -73,26 +73,26 @@ namespace Pririza.KGraph
         public override void OnLoad()
         {
             // Ports added before OnLoad runs are not mirrored onto the parent.
-            PortAdded += ContainerInOutlet_PortAdded;
-            PortRemoved += ContainerInOutlet_PortRemoved;
+            PortAdded += ContainerInlet_PortAdded;
+            PortRemoved += ContainerInlet_PortRemoved;
         }
-        private void ContainerInOutlet_PortRemoved(object sender, Port e)
+        private void ContainerInlet_PortRemoved(object sender, Port e)
         {
             // Nothing is mirrored when there is no parent or the parent is not in ParentGraph.
-            if (IParentNode != null)
+            if (ParentNodeID != null)
             {
-                Node ParentNode = ParentGraph.GetNodeByID(IParentNode);
-                if (ParentNode != null)
+                Node parentNode = ParentGraph.GetNodeByID(ParentNodeID);
+                if (parentNode != null)
                 {
-                    ParentNode.RemovePort(ParentNode.GetPortByStaticID(e.StaticID), true);
+                    parentNode.RemovePort(parentNode.GetPortByStaticID(e.StaticID), true);
                 }
             }
         }
-        private void ContainerInOutlet_PortAdded(object sender, Port e)
+        private void ContainerInlet_PortAdded(object sender, Port e)
         {
-            if (IParentNode != null)
+            if (ParentNodeID != null)
             {
-                Node parentNode = ParentGraph.GetNodeByID(IParentNode);
+                Node parentNode = ParentGraph.GetNodeByID(ParentNodeID);
                 if (parentNode != null)
                 {
                     // The outer side of an inlet port is an IN port taking one link. RUN ports
@@ -124,13 +124,13 @@ namespace Pririza.KGraph
     public class ContainerOutlet : Node
     {
         bool list;
-        MenuItem addoutpSingle;
-        MenuItem addoutpList;
+        MenuItem addSingleItem;
+        MenuItem addListItem;
         public ContainerOutlet()
         {
             #region Properties 
             Name = "OUT";
-            OptionsAvilable = true;
+            OptionsAvailable = true;
             Information = "OUT sub node of a Container, you should not try to delete this as it might result in corrupting current Graph.";
             CanRemove = false;
             #endregion
@@ -138,22 +138,22 @@ namespace Pririza.KGraph
         }
         private void CreateContextMenu()
         {
-            addoutpSingle = new MenuItem();
-            addoutpList = new MenuItem();
+            addSingleItem = new MenuItem();
+            addListItem = new MenuItem();
             InfoContextMenu = new ContextMenu();
-            addoutpSingle.Header = "Single";
-            addoutpList.Header = "List";
-            InfoContextMenu.Items.Add(addoutpSingle);
-            InfoContextMenu.Items.Add(addoutpList);
-            addoutpSingle.Click += addoutpSingle_Click;
-            addoutpList.Click += addoutpList_Click;
+            addSingleItem.Header = "Single";
+            addListItem.Header = "List";
+            InfoContextMenu.Items.Add(addSingleItem);
+            InfoContextMenu.Items.Add(addListItem);
+            addSingleItem.Click += addSingleItem_Click;
+            addListItem.Click += addListItem_Click;
         }
-        private void addoutpList_Click(object sender, System.Windows.RoutedEventArgs e)
+        private void addListItem_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             list = true;
             OpenTypeSelectionMenu(false);
         }
-        private void addoutpSingle_Click(object sender, System.Windows.RoutedEventArgs e)
+        private void addSingleItem_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             list = false;
             OpenTypeSelectionMenu(true);
@@ -177,27 +177,27 @@ namespace Pririza.KGraph
         }
         public override void OnLoad()
         {
-            PortAdded += ContainerInOutlet_PortAdded;
-            PortRemoved += ContainerInOutlet_PortRemoved;
+            PortAdded += ContainerOutlet_PortAdded;
+            PortRemoved += ContainerOutlet_PortRemoved;
         }
-        private void ContainerInOutlet_PortRemoved(object sender, Port e)
+        private void ContainerOutlet_PortRemoved(object sender, Port e)
         {
-            if (IParentNode != null)
+            if (ParentNodeID != null)
             {
-                Node ParentNode = ParentGraph.GetNodeByID(IParentNode);
-                if (ParentNode != null)
+                Node parentNode = ParentGraph.GetNodeByID(ParentNodeID);
+                if (parentNode != null)
                 {
                     // The parent port is found by the StaticID shared with the removed port.
-                    ParentNode.RemovePort(ParentNode.GetPortByStaticID(e.StaticID), true);
-                    ParentNode.Update();
+                    parentNode.RemovePort(parentNode.GetPortByStaticID(e.StaticID), true);
+                    parentNode.Update();
                 }
             }
         }
-        private void ContainerInOutlet_PortAdded(object sender, Port e)
+        private void ContainerOutlet_PortAdded(object sender, Port e)
         {
-            if (IParentNode != null)
+            if (ParentNodeID != null)
             {
-                Node parentNode = ParentGraph.GetNodeByID(IParentNode);
+                Node parentNode = ParentGraph.GetNodeByID(ParentNodeID);
                 if (parentNode != null)
                 {
                     // Accepts is copied from the inner port, which OnTypeSelected creates as

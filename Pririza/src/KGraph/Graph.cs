@@ -185,7 +185,7 @@ namespace Pririza.KGraph
                     Settings = node.Settings,
                     ReferenceName = node.ReferenceName,
                     ReferenceType = node.ReferenceType?.AssemblyQualifiedName,
-                    IParentNode = node.IParentNode
+                    IParentNode = node.ParentNodeID
                 };
                 foreach (Port port in node.Ports)
                 {
@@ -236,7 +236,7 @@ namespace Pririza.KGraph
                 nodeData.Settings.CopyTo(node.Settings, 0);
                 node.ReferenceName = nodeData.ReferenceName;
                 node.ReferenceType = nodeData.ReferenceType == null ? null : FindType(nodeData.ReferenceType);
-                node.IParentNode = nodeData.IParentNode;
+                node.ParentNodeID = nodeData.IParentNode;
                 Queue<Port> ownPorts = new Queue<Port>(node.Ports);
                 foreach (PortData portData in nodeData.Ports)
                 {

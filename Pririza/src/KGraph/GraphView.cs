@@ -232,7 +232,7 @@ namespace Pririza.KGraph
             button.Click += (s, e) =>
             {
                 ContextMenu menu = node.InfoContextMenu;
-                if (node.OptionsAvilable && menu != null)
+                if (node.OptionsAvailable && menu != null)
                 {
                     menu.PlacementTarget = button;
                     menu.IsOpen = true;

@@ -17,8 +17,7 @@ namespace Pririza.KGraph
         /// <summary>
         /// The quote character, for the C# that nodes write.
         /// </summary>
-        protected const string Quote = "\"";
-        protected const string q = Quote;
+        protected const string q = "\"";
 
         // Holds a WPF ContextMenu; kept as object so that Node loads where WPF is absent.
         private object p_infoContextMenu;
@@ -44,7 +43,7 @@ namespace Pririza.KGraph
         [Browsable(false)]
         public NodeStatus Status { get; set; }
         [Browsable(false)]
-        public bool OptionsAvilable { get; set; }
+        public bool OptionsAvailable { get; set; }
         [Browsable(false)]
         public bool CanRemove { get; set; }
         public List<Port> Ports { get { return p_ports; } }
@@ -71,7 +70,7 @@ namespace Pririza.KGraph
         /// ID of the node that this one is inside of (a Container), or null.
         /// </summary>
         [Browsable(false)]
-        public string IParentNode { get; set; }
+        public string ParentNodeID { get; set; }
         [Browsable(false)]
         public double X { get; set; }
         [Browsable(false)]

@@ -64,8 +64,6 @@ namespace Pririza.KGraph
         [Browsable(false)]
         public List<Port> ConnectedPorts { get { return p_connectedPorts; } }
         [Browsable(false)]
-        public List<Port> IConnectedPorts { get { return p_connectedPorts; } }
-        [Browsable(false)]
         public bool IsConnected { get { return p_connectedPorts.Count > 0; } }
         [Browsable(false)]
         public Node ParentNode { get; set; }

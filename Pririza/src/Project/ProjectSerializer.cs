@@ -48,7 +48,7 @@ namespace Pririza.Project
     /// </summary>
     public static class UpgradeProject
     {
-        public static ProjectSerializer Updgrade(ProjectCore.ProjectCoreSerializer old, string file)
+        public static ProjectSerializer Upgrade(ProjectCore.ProjectCoreSerializer old, string file)
         {
             ProjectSerializer serializer = new ProjectSerializer();
             serializer.Properties = new ProjectProperties();

@@ -14,7 +14,7 @@ namespace Pririza.KGraph.Nodes
         {
             NodeType = NodeType.ObjectReference;
             Name = "Control Refrence";
-            OptionsAvilable = true;
+            OptionsAvailable = true;
             ReferenceType = typeof(object);
             // In the constructor ReferenceType is still object, so the menu built here lists
             // object's properties. OnLoad rebuilds it for the real type.

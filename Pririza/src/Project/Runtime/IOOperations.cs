@@ -20,7 +20,7 @@ public class IOOperations
     /// Copies a directory with all it holds; ProgressChanged gives the percent copied and
     /// Completed follows the last file.
     /// </summary>
-    public void DirectoyCopyEx(string source, string destination)
+    public void DirectoryCopyEx(string source, string destination)
     {
         BackgroundWorker worker = new BackgroundWorker();
         worker.WorkerReportsProgress = true;

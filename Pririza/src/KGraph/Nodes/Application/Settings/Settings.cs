@@ -12,7 +12,7 @@ namespace Pririza.KGraph.Nodes.Application.Settings
 
             this.AddPort(run);
 
-            this.OptionsAvilable = true;
+            this.OptionsAvailable = true;
             this.Information = "Gets and sets settings with the specified names and types from and to the settings file." +
                                " You must set unique variable names to avoid mix up and errors.";
             this.InfoContextMenu = base.GetSettingsMenu();

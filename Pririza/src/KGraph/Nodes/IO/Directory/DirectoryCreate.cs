@@ -24,13 +24,12 @@ namespace Pririza.KGraph.Nodes.IO.Directory
             string PATH = string.Empty;
             // A linked port supplies an expression emitted as-is. Otherwise the typed path becomes
             // an @ verbatim literal, so its backslashes need no escaping.
-            if (path.IConnectedPorts != null && path.IsConnected)
+            if (path.ConnectedPorts != null && path.IsConnected)
                 PATH = GetValue(path);
             else
                 PATH = "@" + q + this.Path + q;
 
-            string Return = "System.IO.Directory.CreateDirectory(" + PATH + ");";
-            return Return;
+            return "System.IO.Directory.CreateDirectory(" + PATH + ");";
 
         }
     }

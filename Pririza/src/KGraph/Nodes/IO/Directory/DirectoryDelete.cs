@@ -20,15 +20,14 @@ namespace Pririza.KGraph.Nodes.IO.Directory
             string PATH = string.Empty;
             // A linked expression is emitted as-is. A typed path becomes an @ verbatim literal, so
             // backslashes stay as typed.
-            if (path.IConnectedPorts != null && path.IsConnected)
+            if (path.ConnectedPorts != null && path.IsConnected)
                 PATH = GetValue(path);
             else
                 PATH = "@" + q + this.Path + q;
 
             // The true argument makes the delete recursive. Without it, Directory.Delete throws on
             // a folder that still holds files or subfolders.
-            string Return = "System.IO.Directory.Delete(" + PATH + ", true);";
-            return Return;
+            return "System.IO.Directory.Delete(" + PATH + ", true);";
 
         }
     }

@@ -27,13 +27,12 @@ namespace Pririza.KGraph.Nodes.IO.Directory
             string PATH = string.Empty;
             // A linked expression is emitted as-is, and a typed path becomes an @ verbatim
             // literal.
-            if (path.IConnectedPorts != null && path.IsConnected)
+            if (path.ConnectedPorts != null && path.IsConnected)
                 PATH = GetValue(path);
             else
                 PATH = "@" + q + FilePath + q;
 
-            string Return = "return System.IO.Directory.Exists(" + PATH + ");";
-            return Return;
+            return "return System.IO.Directory.Exists(" + PATH + ");";
 
         }
     }

@@ -26,15 +26,14 @@ namespace Pririza.KGraph.Nodes.IO.Directory
             string DIRECTORY = string.Empty;
             // The parentheses keep a compound linked expression together before ToString. This way
             // a linked value of any type reaches the call as a string.
-            if (path.IConnectedPorts != null && path.IsConnected)
+            if (path.ConnectedPorts != null && path.IsConnected)
                 DIRECTORY = "(" + GetValue(path) + ").ToString()";
             else
                 DIRECTORY = "@" + q + FilePath + q;
 
             // The emitted code returns the count from IOOperations as this function node's long
             // result.
-            string Return = "return new IOOperations().DirectoryFileCount(" + DIRECTORY + ");";
-            return Return;
+            return "return new IOOperations().DirectoryFileCount(" + DIRECTORY + ");";
 
         }
     }

@@ -34,12 +34,12 @@ namespace Pririza.KGraph.Nodes.IO.Directory
             string SOURCE = string.Empty;
             string DESTINATION = string.Empty;
 
-            if (sourcepath.IConnectedPorts != null && sourcepath.IsConnected)
+            if (sourcepath.ConnectedPorts != null && sourcepath.IsConnected)
                 SOURCE = GetValue(sourcepath);
             else
                 SOURCE = "@" + q + this.Source + q;
 
-            if (destpath.IConnectedPorts != null && destpath.IsConnected)
+            if (destpath.ConnectedPorts != null && destpath.IsConnected)
                 DESTINATION = GetValue(destpath);
             else
                 DESTINATION = "@" + q + this.Destination + q;
@@ -58,14 +58,14 @@ namespace Pririza.KGraph.Nodes.IO.Directory
                 + "io" + ID + ".ProgressChanged += delegate(object s, ProgressChangedEventArgs progress){" + Environment.NewLine
                 + "if (prgBar" + ID + " != null){prgBar" + ID + ".Value = progress.ProgressPercentage;}};" + Environment.NewLine
                 + "io" + ID + ".Completed += delegate { System.IO.Directory.Delete(spath" + ID + ", true); completeCalls };" + Environment.NewLine
-                + "io" + ID + ".DirectoyCopyEx(spath" + ID + ", dpath" + ID + ");";
+                + "io" + ID + ".DirectoryCopyEx(spath" + ID + ", dpath" + ID + ");";
 
             // completeCalls is a marker for the code of nodes linked to Complete. That code runs
             // after the source folder has been deleted.
             Return = Return.Replace("completeCalls", GetValue(complete));
             // With no progress bar linked, the marker line is removed and prgBar stays null. The
             // progress handler checks for null before setting Value.
-            if (prgbar.IConnectedPorts.Count > 0)
+            if (prgbar.ConnectedPorts.Count > 0)
                 Return = Return.Replace("//ProgressBARINIT", "prgBar" + ID + " =" + GetValue(prgbar) + ";");
             else
                 Return = Return.Replace("//ProgressBARINIT", string.Empty);

@@ -58,7 +58,7 @@ namespace Pririza.KGraph.Nodes.IO.Drive
             if (path.ConnectedPorts != null && path.ConnectedPorts.Count > 0)
                 value = GetValue(path);
             else
-            value = "@" + Quote + DrivePath + Quote;
+            value = "@" + q + DrivePath + q;
 
             // Each output builds its own DriveInfo, so a drive is queried once per output that is
             // used. The ToString() wrapper lets a linked non-string value serve as the path.

@@ -103,13 +103,13 @@ namespace Pririza.KGraph
         public ObjectPropertyInfo()
         {
         }
-        public ObjectPropertyInfo(string name, Type type, bool isarray = false)
+        public ObjectPropertyInfo(string name, Type type, bool isList = false)
         {
             ObjectType = typeof(object);
             Name = name;
             DataType = type;
-            // The isarray argument is stored as IsList.
-            IsList = isarray;
+            // The isList argument is stored as IsList.
+            IsList = isList;
             CanSet = true;
         }
     }
