@@ -133,13 +133,13 @@ namespace Pririza
             {
                 if (row.Cells[0].Value != null)
                 {
-                    var equalToCode = row.Cells[0].Value.ToString();
-                    AllValueCodes.Add(equalToCode);
-                    returnCode.AppendLine(GetterCode + equalToCode + "{ get { string ret = string.Empty; ");
+                    var key = row.Cells[0].Value.ToString();
+                    AllValueCodes.Add(key);
+                    returnCode.AppendLine(GetterCode + key + "{ get { string ret = string.Empty; ");
                     returnCode.AppendLine("switch(CurrentLanguage){ ");
                     foreach (var lang in AllLanguageName)
                     {
-                        returnCode.Append("case Languages." + lang + ":" + Environment.NewLine + "ret = Lang" + lang + "." + equalToCode + "; break;");
+                        returnCode.Append("case Languages." + lang + ":" + Environment.NewLine + "ret = Lang" + lang + "." + key + "; break;");
                     }
                 }
                 if (row.Cells[0].Value != null)
@@ -164,8 +164,8 @@ namespace Pririza
                     {
                         if (row.Cells[lang.Index].Value != null)
                         {
-                            var equalToCode = row.Cells[0].Value.ToString();
-                            txtGen.AppendText(getterCode + equalToCode + " = @\"" + row.Cells[lang.Index].Value.ToString() + $"\";" + Environment.NewLine);
+                            var key = row.Cells[0].Value.ToString();
+                            txtGen.AppendText(getterCode + key + " = @\"" + row.Cells[lang.Index].Value.ToString() + $"\";" + Environment.NewLine);
                         }
                     }
                     returnCode.AppendLine("}");
@@ -211,9 +211,9 @@ namespace Pririza
             {
                 if (row.Cells[0].Value != null)
                 {
-                    var equalToCode = row.Cells[0].Value.ToString();
-                    AllValueCodes.Add(equalToCode);
-                    returnCode.AppendLine(GetterCode + equalToCode + "{ get { return CurrentLanguage." + equalToCode + ";}}");
+                    var key = row.Cells[0].Value.ToString();
+                    AllValueCodes.Add(key);
+                    returnCode.AppendLine(GetterCode + key + "{ get { return CurrentLanguage." + key + ";}}");
                 }
             }
             returnCode.AppendLine("}");
@@ -227,8 +227,8 @@ namespace Pririza
             {
                 if (row.Cells[0].Value != null && row.Cells[1].Value != null)
                 {
-                    var equalToCode = row.Cells[0].Value.ToString();
-                    txtGen.AppendText(equalToCode + " = @\"" + row.Cells[1].Value.ToString() + $"\";" + Environment.NewLine);
+                    var key = row.Cells[0].Value.ToString();
+                    txtGen.AppendText(key + " = @\"" + row.Cells[1].Value.ToString() + $"\";" + Environment.NewLine);
                 }
             }
             txtGen.AppendText(Environment.NewLine);
@@ -243,8 +243,8 @@ namespace Pririza
             {
                 if (row.Cells[0].Value != null)
                 {
-                    var equalToCode = row.Cells[0].Value.ToString();
-                    txtGen.AppendText("public string " + equalToCode + " {set;get;}" + Environment.NewLine);
+                    var key = row.Cells[0].Value.ToString();
+                    txtGen.AppendText("public string " + key + " {set;get;}" + Environment.NewLine);
                 }
             }
             returnCode.AppendLine("}");
@@ -267,14 +267,14 @@ namespace Pririza
 
         private void btnSaveLang_Click(object sender, EventArgs e)
         {
-            Language setQam = new Language();
+            Language language = new Language();
             foreach (DataGridViewRow row in datagrid.Rows)
             {
                 if (row.Cells[0].Value != null && row.Cells[2].Value != null)
                 {
-                    var equalToCode = row.Cells[0].Value.ToString();
+                    var key = row.Cells[0].Value.ToString();
                     var val = row.Cells[2].Value.ToString();
-                    setQam.GetType().GetProperty(equalToCode)?.SetValue(setQam, val);
+                    language.GetType().GetProperty(key)?.SetValue(language, val);
                 }
             }
             SaveFileDialog save = new SaveFileDialog();
@@ -283,7 +283,7 @@ namespace Pririza
             {
                 IFormatter formatter = new BinaryFormatter();
                 FileStream fs = new FileStream(save.FileName, FileMode.Create);
-                formatter.Serialize(fs, setQam);
+                formatter.Serialize(fs, language);
                 fs.Close();
             }
         }

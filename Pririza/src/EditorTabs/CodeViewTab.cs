@@ -12,28 +12,28 @@ namespace Pririza.EditorTabs
         {
             get
             {
-                return aeTextEditor1.Text;
+                return codeEditor.Text;
             }
             // The setter re-indents the text, so reading it back may not match what was assigned.
             set
             {
-                aeTextEditor1.Text = value;
-                aeTextEditor1.Indent();
+                codeEditor.Text = value;
+                codeEditor.Indent();
             }
         }
         /// <summary>
         /// The ElementHost hosts the WPF editor inside this WinForms dock content.
         /// </summary>
         ElementHost elementHost1 = new ElementHost();
-        CodeEditorVisual aeTextEditor1 = new CodeEditorVisual();
+        CodeEditorVisual codeEditor = new CodeEditorVisual();
         public CodeViewTab()
         {
             this.Text = "Code [Preview]";
             ContentType = ContentType.CODE;
             elementHost1.Dock = System.Windows.Forms.DockStyle.Fill;
             // User edits are blocked, and the text is replaced through Code.
-            aeTextEditor1.IsReadOnly = true;
-            elementHost1.Child = aeTextEditor1;
+            codeEditor.IsReadOnly = true;
+            elementHost1.Child = codeEditor;
             this.Controls.Add(elementHost1);
 
         }

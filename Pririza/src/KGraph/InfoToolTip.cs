@@ -27,7 +27,7 @@ namespace Pririza.KGraph
         /// <summary>
         /// The Error Text, if the Node failed.
         /// </summary>
-        private TextBlock errotxt;
+        private TextBlock errorText;
         /// <summary>
         /// The second Separator after the error text.
         /// </summary>
@@ -54,18 +54,18 @@ namespace Pririza.KGraph
             stack = new StackPanel();
             firstSep = new Separator();
             secondSep = new Separator();
-            errotxt = new TextBlock();
+            errorText = new TextBlock();
 
             //settings
             ToolTip.MaxWidth = maxwidth;
-            errotxt.MaxWidth = maxwidth;
+            errorText.MaxWidth = maxwidth;
             info.MaxWidth = maxwidth;
             // Wrapping lets long messages flow onto more lines within the 300 wide limit instead
             // of being cut off.
-            errotxt.TextWrapping = TextWrapping.Wrap;
+            errorText.TextWrapping = TextWrapping.Wrap;
             info.TextWrapping = TextWrapping.Wrap;
             header.FontWeight = FontWeights.Bold;
-            errotxt.Foreground = new SolidColorBrush(Colors.Red);
+            errorText.Foreground = new SolidColorBrush(Colors.Red);
 
             //content
             info.Text = "Information Goes Here." + Environment.NewLine +
@@ -76,7 +76,7 @@ namespace Pririza.KGraph
             // Child order is the top-to-bottom order in the tooltip: header, separator, error,
             // separator, information.
             stack.Children.Add(firstSep);
-            stack.Children.Add(errotxt);
+            stack.Children.Add(errorText);
             stack.Children.Add(secondSep);
             stack.Children.Add(info);
 
@@ -134,16 +134,16 @@ namespace Pririza.KGraph
                     secondSep.Visibility = Visibility.Visible;
                     // ErrorMessage is read at this moment; a later change to it stays unseen until
                     // Status is assigned again.
-                    errotxt.Text = "Error Message: " + ErrorMessage;
-                    errotxt.Visibility = Visibility.Visible;
+                    errorText.Text = "Error Message: " + ErrorMessage;
+                    errorText.Visibility = Visibility.Visible;
                 }
                 else
                 {
                     // Any other status clears the error text and hides it together with its
                     // separator.
                     secondSep.Visibility = Visibility.Collapsed;
-                    errotxt.Text = string.Empty;
-                    errotxt.Visibility = Visibility.Collapsed;
+                    errorText.Text = string.Empty;
+                    errorText.Visibility = Visibility.Collapsed;
                 }
             }
         }

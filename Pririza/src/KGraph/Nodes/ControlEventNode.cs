@@ -40,8 +40,7 @@ namespace Pririza.KGraph.Nodes
             // Dots are removed to form an identifier. For example, "form1.button1", "Click" and
             // "(object sender, EventArgs e)" give "private void form1button1_Click(object sender,
             // EventArgs e)" followed by the body from the run port.
-            string srcCode = "private void " + ReferenceName.Replace(".", string.Empty) + "_" + EventName + MethodParameters + "\r\n{\r\n" + GetValue(run, false) + "\r\n}";
-            return srcCode;
+            return "private void " + ReferenceName.Replace(".", string.Empty) + "_" + EventName + MethodParameters + "\r\n{\r\n" + GetValue(run, false) + "\r\n}";
         }
         public override void UpdateResults()
         {

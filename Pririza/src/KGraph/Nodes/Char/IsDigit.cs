@@ -6,12 +6,12 @@ namespace Pririza.KGraph.Nodes.Char
     [IsNode("IsDigit")]
     public class IsDigit : Node
     {
-        Port a = new Port(PortType.IN, typeof(char), AcceptsLinks.ONE, "");
+        Port character = new Port(PortType.IN, typeof(char), AcceptsLinks.ONE, "");
         Port res = new Port(PortType.OUT, typeof(bool), AcceptsLinks.MULTIPLE, "Result");
         public IsDigit()
         {
             Name = "IsDigit";
-            AddPort(a);
+            AddPort(character);
             AddPort(res);
             // "init" is only a placeholder. UpdateResults replaces it before use.
             res.Instructions = "init";
@@ -20,7 +20,7 @@ namespace Pririza.KGraph.Nodes.Char
         public override void UpdateResults()
         {
             // The expression is rebuilt from whatever is linked to the input on each update.
-            res.Instructions = "char.IsDigit(" + GetValue(a, false) + ")";
+            res.Instructions = "char.IsDigit(" + GetValue(character, false) + ")";
         }
     }
 }

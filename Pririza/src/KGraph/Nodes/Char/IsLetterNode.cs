@@ -13,7 +13,7 @@ namespace Pririza.KGraph.Nodes.Char
         /// <summary>
         /// Unlabelled input that takes a single link: the char expression under test.
         /// </summary>
-        Port a = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
+        Port character = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
         /// <summary>
         /// Any number of downstream nodes may read this same bool expression.
         /// </summary>
@@ -30,7 +30,7 @@ namespace Pririza.KGraph.Nodes.Char
         {
             Name = "IsLetter";
 
-            AddPort(a, true);
+            AddPort(character, true);
             AddPort(res, true);
             // Placeholder text the output holds until UpdateResults first replaces it.
             res.Instructions = "init";
@@ -45,8 +45,8 @@ namespace Pririza.KGraph.Nodes.Char
         public override void UpdateResults()
         {
             // The output holds source text, not a computed bool. The input's expression is pasted
-            // in verbatim, so if GetValue(a) yields x, the output reads char.IsLetter(x).
-            res.Instructions = "char.IsLetter(" + GetValue(a) + ")";
+            // in verbatim, so if GetValue(character) yields x, the output reads char.IsLetter(x).
+            res.Instructions = "char.IsLetter(" + GetValue(character) + ")";
         }
 
         #endregion Methods
@@ -62,7 +62,7 @@ namespace Pririza.KGraph.Nodes.Char
     {
         #region Fields
 
-        Port a = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
+        Port character = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
         Port res = new Port(PortType.OUT, typeof(bool), AcceptsLinks.MULTIPLE, "Result");
 
         #endregion Fields
@@ -76,7 +76,7 @@ namespace Pririza.KGraph.Nodes.Char
         {
             Name = "IsLetterOrDigit";
 
-            AddPort(a, true);
+            AddPort(character, true);
             AddPort(res, true);
             res.Instructions = "init";
 
@@ -90,7 +90,7 @@ namespace Pririza.KGraph.Nodes.Char
         public override void UpdateResults()
         {
             // Input text is inserted unchanged, as in IsLetter.
-            res.Instructions = "char.IsLetterOrDigit(" + GetValue(a) + ")";
+            res.Instructions = "char.IsLetterOrDigit(" + GetValue(character) + ")";
         }
 
         #endregion Methods
@@ -106,7 +106,7 @@ namespace Pririza.KGraph.Nodes.Char
     {
         #region Fields
 
-        Port a = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
+        Port character = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
         Port res = new Port(PortType.OUT, typeof(bool), AcceptsLinks.MULTIPLE, "Result");
 
         #endregion Fields
@@ -120,7 +120,7 @@ namespace Pririza.KGraph.Nodes.Char
         {
             Name = "IsLower";
 
-            AddPort(a, true);
+            AddPort(character, true);
             AddPort(res, true);
             res.Instructions = "init";
 
@@ -134,7 +134,7 @@ namespace Pririza.KGraph.Nodes.Char
         public override void UpdateResults()
         {
             // Input text is inserted unchanged, as in IsLetter.
-            res.Instructions = "char.IsLower(" + GetValue(a) + ")";
+            res.Instructions = "char.IsLower(" + GetValue(character) + ")";
         }
 
         #endregion Methods
@@ -150,7 +150,7 @@ namespace Pririza.KGraph.Nodes.Char
     {
         #region Fields
 
-        Port a = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
+        Port character = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
         Port res = new Port(PortType.OUT, typeof(bool), AcceptsLinks.MULTIPLE, "Result");
 
         #endregion Fields
@@ -164,7 +164,7 @@ namespace Pririza.KGraph.Nodes.Char
         {
             Name = "IsNumber";
 
-            AddPort(a, true);
+            AddPort(character, true);
             AddPort(res, true);
             res.Instructions = "init";
 
@@ -178,7 +178,7 @@ namespace Pririza.KGraph.Nodes.Char
         public override void UpdateResults()
         {
             // Input text is inserted unchanged, as in IsLetter.
-            res.Instructions = "char.IsNumber(" + GetValue(a) + ")";
+            res.Instructions = "char.IsNumber(" + GetValue(character) + ")";
         }
 
         #endregion Methods
@@ -194,7 +194,7 @@ namespace Pririza.KGraph.Nodes.Char
     {
         #region Fields
 
-        Port a = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
+        Port character = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
         Port res = new Port(PortType.OUT, typeof(bool), AcceptsLinks.MULTIPLE, "Result");
 
         #endregion Fields
@@ -208,7 +208,7 @@ namespace Pririza.KGraph.Nodes.Char
         {
             Name = "IsPunctuation";
 
-            AddPort(a, true);
+            AddPort(character, true);
             AddPort(res, true);
             res.Instructions = "init";
 
@@ -222,7 +222,7 @@ namespace Pririza.KGraph.Nodes.Char
         public override void UpdateResults()
         {
             // Input text is inserted unchanged, as in IsLetter.
-            res.Instructions = "char.IsPunctuation(" + GetValue(a) + ")";
+            res.Instructions = "char.IsPunctuation(" + GetValue(character) + ")";
         }
 
         #endregion Methods
@@ -238,7 +238,7 @@ namespace Pririza.KGraph.Nodes.Char
     {
         #region Fields
 
-        Port a = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
+        Port character = new Port(PortType.IN, typeof(System.Char), AcceptsLinks.ONE, "");
         Port res = new Port(PortType.OUT, typeof(bool), AcceptsLinks.MULTIPLE, "Result");
 
         #endregion Fields
@@ -252,7 +252,7 @@ namespace Pririza.KGraph.Nodes.Char
         {
             Name = "IsSeparator";
 
-            AddPort(a, true);
+            AddPort(character, true);
             AddPort(res, true);
             res.Instructions = "init";
 
@@ -266,7 +266,7 @@ namespace Pririza.KGraph.Nodes.Char
         public override void UpdateResults()
         {
             // Input text is inserted unchanged, as in IsLetter.
-            res.Instructions = "char.IsSeparator(" + GetValue(a) + ")";
+            res.Instructions = "char.IsSeparator(" + GetValue(character) + ")";
         }
 
         #endregion Methods

@@ -75,7 +75,7 @@ namespace Pririza.KGraph.Nodes.Loops
         {
             string output = string.Empty;
             string i = "i" + ID;
-            string reverse = i + "++";
+            string step = i + "++";
             string compare = "; " + i + " < ";
             // A Break link emits code that sets this port's flag variable, which the generated
             // loop checks after each body run.
@@ -83,7 +83,7 @@ namespace Pririza.KGraph.Nodes.Loops
             current.Instructions = ID;
             if (Reverse)
             {
-                reverse = i + "--";
+                step = i + "--";
                 compare = "; " + i + " > ";
             }
             // The loop variable carries this node's ID, so loops nest. The generated loop stops
@@ -91,7 +91,7 @@ namespace Pririza.KGraph.Nodes.Loops
             // must be greater than To: From=5 and To=2 give 5, 4, 3. The break flag is tested
             // only after the body runs, so the step that sets it still finishes. The Complete
             // code follows the loop.
-            output += "for (int " + i + " = " + GetValue(start, false) + compare + GetValue(end, false) + "; " + reverse + ")\r\n{" + Environment.NewLine + current.ID + "=" + i + ";\r\n" + GetValue(runout, false) + "if (" + loopbreak.ID + "){break;}" + "}\r\n" + GetValue(complete, false);
+            output += "for (int " + i + " = " + GetValue(start, false) + compare + GetValue(end, false) + "; " + step + ")\r\n{" + Environment.NewLine + current.ID + "=" + i + ";\r\n" + GetValue(runout, false) + "if (" + loopbreak.ID + "){break;}" + "}\r\n" + GetValue(complete, false);
             return output;
         }
     }

@@ -7,7 +7,7 @@ namespace Pririza.KGraph.Nodes.String
     public class StringSubstring : Node
     {
         #region Ports
-        private Port a = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Text", false);
+        private Port text = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Text", false);
         private Port sindex = new Port(PortType.IN, typeof(int), AcceptsLinks.ONE, "StartIndex", false);
         private Port length = new Port(PortType.IN, typeof(int), AcceptsLinks.ONE, "Length", false);
 
@@ -18,7 +18,7 @@ namespace Pririza.KGraph.Nodes.String
             NodeType = NodeType.Function;
             ReturnType = typeof(string);
             Name = "Substring";
-            AddPort(a, true);
+            AddPort(text, true);
             AddPort(sindex, true);
             AddPort(length, true);
 
@@ -33,7 +33,7 @@ namespace Pririza.KGraph.Nodes.String
         /// </summary>
         public override string Code()
         {
-            return "return " + GetValue(a) + ".Substring(" + GetValue(sindex) + "," + GetValue(length) + ");";
+            return "return " + GetValue(text) + ".Substring(" + GetValue(sindex) + "," + GetValue(length) + ");";
         }
     }
 }

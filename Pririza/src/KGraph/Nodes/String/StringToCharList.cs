@@ -8,14 +8,14 @@ namespace Pririza.KGraph.Nodes.String
     public class StringToCharList : Node
     {
         #region Ports
-        private Port a = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Text", false);
+        private Port text = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Text", false);
 
         private Port res = new Port(PortType.OUT, typeof(List<char>), AcceptsLinks.MULTIPLE, "Result", false);
         #endregion
         public StringToCharList() : base()
         {
             Name = "ToCharList";
-            AddPort(a, true);
+            AddPort(text, true);
 
             AddPort(res, true);
             // Placeholder that holds until UpdateResults writes the real expression.
@@ -27,7 +27,7 @@ namespace Pririza.KGraph.Nodes.String
         {
             // The port carries an expression. Input s gives "s.ToCharArray().ToList()", and the
             // generated file needs System.Linq for ToList.
-            res.Instructions = GetValue(a) + ".ToCharArray().ToList()";
+            res.Instructions = GetValue(text) + ".ToCharArray().ToList()";
         }
     }
 }

@@ -6,14 +6,14 @@ namespace Pririza.KGraph.Nodes.String
     public class StringToLower : Node
     {
         #region Ports
-        private Port a = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Text", false);
+        private Port text = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Text", false);
 
         private Port res = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "Result", false);
         #endregion
         public StringToLower() : base()
         {
             Name = "ToLower";
-            AddPort(a, true);
+            AddPort(text, true);
 
             AddPort(res, true);
             res.Instructions = "init";
@@ -24,7 +24,7 @@ namespace Pririza.KGraph.Nodes.String
         {
             // Replaces the "init" placeholder with an expression over the Text input. Input s
             // gives "s.ToLower()", which follows the current culture.
-            res.Instructions = GetValue(a) + ".ToLower()";
+            res.Instructions = GetValue(text) + ".ToLower()";
         }
     }
 }

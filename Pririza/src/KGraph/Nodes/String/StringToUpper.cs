@@ -6,14 +6,14 @@ namespace Pririza.KGraph.Nodes.String
     public class StringToUpper : Node
     {
         #region Ports
-        private Port a = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Text", false);
+        private Port text = new Port(PortType.IN, typeof(string), AcceptsLinks.ONE, "Text", false);
 
         private Port res = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "Result", false);
         #endregion
         public StringToUpper() : base()
         {
             Name = "ToUpper";
-            AddPort(a, true);
+            AddPort(text, true);
             
             AddPort(res, true);
             res.Instructions = "init";
@@ -24,7 +24,7 @@ namespace Pririza.KGraph.Nodes.String
         {
             // Input s gives "s.ToUpper()". The parameterless call follows the current culture, so
             // generated code can behave differently between machines.
-            res.Instructions = GetValue(a) + ".ToUpper()";
+            res.Instructions = GetValue(text) + ".ToUpper()";
         }
     }
 }

@@ -85,14 +85,14 @@ namespace Pririza.KGraph.Nodes.Application.Resources
     [IsNode("Resources List")]
     public class ResourcesList : Node
     {
-        Port a = new Port(PortType.OUT, typeof(List<string>), AcceptsLinks.MULTIPLE, "Resources");
+        Port resources = new Port(PortType.OUT, typeof(List<string>), AcceptsLinks.MULTIPLE, "Resources");
         public ResourcesList()
         {
             Name = "Resources";
-            AddPort(a);
+            AddPort(resources);
             // This is a pure value node with no Code(); linked nodes read this property expression
             // directly.
-            a.Instructions = "ResMan.ResourceNames";
+            resources.Instructions = "ResMan.ResourceNames";
             this.Information = "Gets the list of embedded resources as strings, this is useful when you want to loop through all the" +
                                 " embedded resources.";
         }

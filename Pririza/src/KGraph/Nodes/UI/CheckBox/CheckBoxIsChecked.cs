@@ -28,10 +28,9 @@ namespace Pririza.KGraph.Nodes.UI.CheckBox
             // node.
             if (objectRef.ConnectedPorts.Count > 0)
             {
-                string cb = GetValue(objectRef);
                 // The generated code casts to the Windows Forms CheckBox, although the port is
                 // typed as the designer CheckBox.
-                ischecked.Instructions = "((System.Windows.Forms.CheckBox) " + cb + ").Checked";
+                ischecked.Instructions = "((System.Windows.Forms.CheckBox) " + GetValue(objectRef) + ").Checked";
             }
         }
     }

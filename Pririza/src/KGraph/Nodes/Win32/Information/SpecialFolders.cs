@@ -22,12 +22,12 @@ namespace Pririza.KGraph.Nodes.Win32.Information
             }
         }
 
-        Port a = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "FolderPath");
+        Port folderPath = new Port(PortType.OUT, typeof(string), AcceptsLinks.MULTIPLE, "FolderPath");
         public SpecialFolders()
         {
             Name = "SpecialFolder Path";
-            AddPort(a);
-            a.Instructions = "init";
+            AddPort(folderPath);
+            folderPath.Instructions = "init";
             Information = "Gets the path of the specified special folder on the current machine.";
         }
 
@@ -39,16 +39,16 @@ namespace Pririza.KGraph.Nodes.Win32.Information
             // a path ending in a backslash.
             if (Folder == SpecialFolder.Temp)
             {
-                a.Instructions = "System.IO.Path.GetTempPath()";
+                folderPath.Instructions = "System.IO.Path.GetTempPath()";
                 return;
             }
             else if (Folder == SpecialFolder.Downloads)
             {
-                a.Instructions = "(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @" + q + "\\Downloads\\" + q + ")";
+                folderPath.Instructions = "(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @" + q + "\\Downloads\\" + q + ")";
             }
             else
             {
-                a.Instructions = "(Environment.GetFolderPath(Environment.SpecialFolder." + Folder.ToString() + ") + @" + q + "\\" + q + ")";
+                folderPath.Instructions = "(Environment.GetFolderPath(Environment.SpecialFolder." + Folder.ToString() + ") + @" + q + "\\" + q + ")";
 
             }
         }

@@ -41,18 +41,18 @@ namespace Pririza.KGraph.Nodes.Win32.Processes
             // The linked Process expression is spliced into every output and so is evaluated once
             // per output used. The cast lets a value typed as object, such as a loop item, be used
             // here.
-            string obj = GetValue(procObject, false);
+            string process = GetValue(procObject, false);
 
             // Reading these from a process that has exited throws InvalidOperationException.
             // MainWindowTitle is empty when the process has no main window.
-            mainwindowTitle.Instructions = "((System.Diagnostics.Process)" + obj + ").MainWindowTitle";
-            procID.Instructions = "((System.Diagnostics.Process)" + obj + ").Id";
-            processName.Instructions = "((System.Diagnostics.Process)" + obj + ").ProcessName";
-            pagedmemory.Instructions = "((System.Diagnostics.Process)" + obj + ").PagedMemorySize64";
+            mainwindowTitle.Instructions = "((System.Diagnostics.Process)" + process + ").MainWindowTitle";
+            procID.Instructions = "((System.Diagnostics.Process)" + process + ").Id";
+            processName.Instructions = "((System.Diagnostics.Process)" + process + ").ProcessName";
+            pagedmemory.Instructions = "((System.Diagnostics.Process)" + process + ").PagedMemorySize64";
             // BasePriority is a number, such as 8 for Normal, not a priority class.
-            basepriority.Instructions = "((System.Diagnostics.Process)" + obj + ").BasePriority";
+            basepriority.Instructions = "((System.Diagnostics.Process)" + process + ").BasePriority";
             // Responding is true for processes without a main window.
-            isresponding.Instructions = "((System.Diagnostics.Process)" + obj + ").Responding";
+            isresponding.Instructions = "((System.Diagnostics.Process)" + process + ").Responding";
         }
     }
 }
